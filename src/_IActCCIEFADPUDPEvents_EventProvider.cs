@@ -1,0 +1,92 @@
+namespace ACTETHERLib
+{
+    using System;
+    using System.Reflection;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+    using System.Collections;
+
+    internal sealed partial class _IActCCIEFADPUDPEvents_EventProvider : _IActCCIEFADPUDPEvents_Event, IDisposable
+    {
+        private IConnectionPointContainer m_ConnectionPointContainer;
+        private ArrayList m_aEventSinkHelpers;
+        private IConnectionPoint m_ConnectionPoint;
+        private void Init()
+        {
+            IConnectionPoint pp = null;
+            Guid g = new Guid(new byte[] { 0x7c, 0x6b, 0xae, 0xf4, 0x63, 0xc7, 0x5f, 0x4a, 0x8f, 0xe4, 0xa4, 120, 0xe4, 0x7d, 0x75, 2 });
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pp);
+            this.m_ConnectionPoint = (IConnectionPoint) pp;
+            this.m_aEventSinkHelpers = new ArrayList();
+        }
+        
+        /// <summary>
+        /// Each call advises a separate sink, so adding one handler twice delivers each event to it
+        /// twice.
+        /// </summary>
+        public void add_OnDeviceStatus(_IActCCIEFADPUDPEvents_OnDeviceStatusEventHandler value)
+        {
+            lock (this)
+            {
+                if (this.m_ConnectionPoint == null)
+                {
+                    this.Init();
+                }
+                _IActCCIEFADPUDPEvents_SinkHelper newHelper = new _IActCCIEFADPUDPEvents_SinkHelper();
+                _IActCCIEFADPUDPEvents_SinkHelper helper = newHelper;
+                int dwCookie = 0;
+                // If Advise throws, the cookie and delegate are never stored and no sink is
+                // listed, so remove cannot find it.
+                this.m_ConnectionPoint.Advise(helper, out dwCookie);
+                helper.m_dwCookie = dwCookie;
+                helper.m_OnDeviceStatusDelegate = value;
+                this.m_aEventSinkHelpers.Add(helper);
+            }
+        }
+
+        public void remove_OnDeviceStatus(_IActCCIEFADPUDPEvents_OnDeviceStatusEventHandler value)
+        {
+            lock (this)
+            {
+                if (this.m_aEventSinkHelpers != null)
+                {
+                    int num = this.m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < num; i++)
+                    {
+                        _IActCCIEFADPUDPEvents_SinkHelper helper = (_IActCCIEFADPUDPEvents_SinkHelper) this.m_aEventSinkHelpers[i];
+                        // Only the first sink whose delegate equals value is removed; an unknown
+                        // or null value changes nothing.
+                        if (((helper.m_OnDeviceStatusDelegate != null) && helper.m_OnDeviceStatusDelegate.Equals(value)) != false)
+                        {
+                            this.m_aEventSinkHelpers.RemoveAt(i);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            // num is the count before RemoveAt, so 1 means no sinks remain:
+                            // release the connection point and null the list so the next add runs
+                            // Init again.
+                            if (num == 1)
+                            {
+                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                this.m_ConnectionPoint = null;
+                                this.m_aEventSinkHelpers = null;
+                            }
+                            break;
+                        }
+                    }
+                }
+            }
+        }
+        
+        public _IActCCIEFADPUDPEvents_EventProvider(object RCWObject)
+        {
+            this.m_ConnectionPointContainer = (IConnectionPointContainer) RCWObject;
+        }
+
+        public void Dispose()
+        {
+            // Invoking through reflection dispatches virtually, so this runs any Finalize override
+            // before SuppressFinalize stops a second run.
+            typeof(object).GetMethod("Finalize", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this, null);
+            GC.SuppressFinalize(this);
+        }
+    }
+}

@@ -1,0 +1,92 @@
+namespace ACTETHERLib
+{
+    using System;
+    using System.Reflection;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+    using System.Collections;
+    
+    internal sealed partial class _IActQJ71E71TCPEvents_EventProvider : _IActQJ71E71TCPEvents_Event, IDisposable
+    {
+        private IConnectionPointContainer m_ConnectionPointContainer;
+        private ArrayList m_aEventSinkHelpers;
+        private IConnectionPoint m_ConnectionPoint;
+        private void Init()
+        {
+            IConnectionPoint pp = null;
+            Guid g = new Guid(new byte[] { 0x13, 0x55, 0xea, 0xaf, 0x9c, 0xae, 0xd3, 0x11, 0x83, 0xae, 0, 160, 0x24, 0xbd, 0xbf, 0x2b });
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pp);
+            this.m_ConnectionPoint = (IConnectionPoint) pp;
+            this.m_aEventSinkHelpers = new ArrayList();
+        }
+
+        /// <summary>
+        /// Each call advises a separate sink, so adding one handler twice delivers each event to it
+        /// twice.
+        /// </summary>
+        public void add_OnDeviceStatus(_IActQJ71E71TCPEvents_OnDeviceStatusEventHandler value)
+        {
+            lock (this)
+            {
+                if (this.m_ConnectionPoint == null)
+                {
+                    this.Init();
+                }
+                _IActQJ71E71TCPEvents_SinkHelper newHelper = new _IActQJ71E71TCPEvents_SinkHelper();
+                _IActQJ71E71TCPEvents_SinkHelper helper = newHelper;
+                int dwCookie = 0;
+                // If Advise throws, the cookie and delegate are never stored and no sink is
+                // listed, so remove cannot find it.
+                this.m_ConnectionPoint.Advise(helper, out dwCookie);
+                helper.m_dwCookie = dwCookie;
+                helper.m_OnDeviceStatusDelegate = value;
+                this.m_aEventSinkHelpers.Add(helper);
+            }
+        }
+
+        public void remove_OnDeviceStatus(_IActQJ71E71TCPEvents_OnDeviceStatusEventHandler value)
+        {
+            lock (this)
+            {
+                if (this.m_aEventSinkHelpers != null)
+                {
+                    int num = this.m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < num; i++)
+                    {
+                        _IActQJ71E71TCPEvents_SinkHelper helper = (_IActQJ71E71TCPEvents_SinkHelper) this.m_aEventSinkHelpers[i];
+                        // Only the first sink whose delegate equals value is removed; an unknown
+                        // or null value changes nothing.
+                        if (((helper.m_OnDeviceStatusDelegate != null) && helper.m_OnDeviceStatusDelegate.Equals(value)) != false)
+                        {
+                            this.m_aEventSinkHelpers.RemoveAt(i);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            // num is the count before RemoveAt, so 1 means no sinks remain:
+                            // release the connection point and null the list so the next add runs
+                            // Init again.
+                            if (num == 1)
+                            {
+                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                this.m_ConnectionPoint = null;
+                                this.m_aEventSinkHelpers = null;
+                            }
+                            break;
+                        }
+                    }
+                }
+            }
+        }
+        
+        public _IActQJ71E71TCPEvents_EventProvider(object RCWObject)
+        {
+            this.m_ConnectionPointContainer = (IConnectionPointContainer) RCWObject;
+        }
+
+        public void Dispose()
+        {
+            // Invoking through reflection dispatches virtually, so this runs any Finalize override
+            // before SuppressFinalize stops a second run.
+            typeof(object).GetMethod("Finalize", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this, null);
+            GC.SuppressFinalize(this);
+        }
+    }
+}

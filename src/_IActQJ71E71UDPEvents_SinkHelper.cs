@@ -1,0 +1,26 @@
+using System.Runtime;
+using System.Runtime.InteropServices.Expando;
+using System.Runtime.InteropServices;
+namespace ACTETHERLib
+{
+    /// <summary>
+    /// Callback object handed to Advise. It holds one subscriber's delegate and the cookie needed
+    /// to Unadvise it.
+    /// </summary>
+    [ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public sealed class _IActQJ71E71UDPEvents_SinkHelper : _IActQJ71E71UDPEvents
+    {
+        public _IActQJ71E71UDPEvents_OnDeviceStatusEventHandler m_OnDeviceStatusDelegate = null;
+        public int m_dwCookie = 0;
+        public void OnDeviceStatus(string _data11, int _retCode, int _stopMsg)
+        {
+            // Until the delegate is set, notifications are dropped.
+            if (m_OnDeviceStatusDelegate != null)
+                m_OnDeviceStatusDelegate(_data11, _retCode, _stopMsg);
+        }
+        internal _IActQJ71E71UDPEvents_SinkHelper()
+        {
+        }
+    }
+}
