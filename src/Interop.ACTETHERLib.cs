@@ -73,87 +73,90 @@ namespace ACTETHERLib
         /// Each call advises a new sink, even for a delegate already added, so the source calls
         /// every registration separately.
         /// </summary>
-        public void add_OnDeviceStatus(_IActAJ71E71UDPEvents_OnDeviceStatusEventHandler value)
+        public event _IActAJ71E71UDPEvents_OnDeviceStatusEventHandler OnDeviceStatus
         {
-            _IActAJ71E71UDPEvents_SinkHelper oSink;
-            int cookie = 0;
-            bool hasLock = false;
-            try
+            add
             {
-                // Locks on this instance. The ref overload sets hasLock only once the lock is
-                // held, so the finally exits only a lock that was taken. Add and remove share this
-                // lock, so the list and the connection point change together.
-                System.Threading.Monitor.Enter(this, ref hasLock);
-                // The connection point is looked up lazily on the first add, and again after the
-                // last remove has released it.
-                if (this.m_ConnectionPoint == null)
+                _IActAJ71E71UDPEvents_SinkHelper oSink;
+                int cookie = 0;
+                bool hasLock = false;
+                try
                 {
-                    this.Init();
-                }
-                oSink = new _IActAJ71E71UDPEvents_SinkHelper();
-                // Advise must succeed before the cookie is stored, because Unadvise needs it
-                // later. If Advise throws, the sink is never added to the list.
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
-                // The delegate is set after Advise, so an event arriving in between finds it null
-                // and is dropped by the check in OnDeviceStatus.
-                oSink.m_OnDeviceStatusDelegate = value;
-                m_aEventSinkHelpers.Add(oSink);
-            }
-            finally
-            {
-                if (hasLock)
-                    System.Threading.Monitor.Exit(this);
-            }
-        }
-        /// <summary>
-        /// Detaches the first sink whose delegate equals value. A value that was never added is
-        /// ignored.
-        /// </summary>
-        public void remove_OnDeviceStatus(_IActAJ71E71UDPEvents_OnDeviceStatusEventHandler value)
-        {
-            bool hasLock = false;
-            try
-            {
-                System.Threading.Monitor.Enter(this, ref hasLock);
-                // Null before the first add and after the last remove, and removing then does
-                // nothing.
-                if (m_aEventSinkHelpers != null)
-                {
-                    int cnt = m_aEventSinkHelpers.Count;
-                    for (int i = 0; i < cnt; i++)
+                    // Locks on this instance. The ref overload sets hasLock only once the lock is
+                    // held, so the finally exits only a lock that was taken. Add and remove share this
+                    // lock, so the list and the connection point change together.
+                    System.Threading.Monitor.Enter(this, ref hasLock);
+                    // The connection point is looked up lazily on the first add, and again after the
+                    // last remove has released it.
+                    if (this.m_ConnectionPoint == null)
                     {
-                        _IActAJ71E71UDPEvents_SinkHelper oSink;
-                        oSink = (_IActAJ71E71UDPEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        // Delegate.Equals compares target and method, so a separately created
-                        // delegate to the same method on the same target matches. Sinks with a
-                        // null delegate are never matched here.
-                        if (oSink.m_OnDeviceStatusDelegate != null && oSink.m_OnDeviceStatusDelegate.Equals(value))
+                        this.Init();
+                    }
+                    oSink = new _IActAJ71E71UDPEvents_SinkHelper();
+                    // Advise must succeed before the cookie is stored, because Unadvise needs it
+                    // later. If Advise throws, the sink is never added to the list.
+                    m_ConnectionPoint.Advise(oSink, out cookie);
+                    oSink.m_dwCookie = cookie;
+                    // The delegate is set after Advise, so an event arriving in between finds it null
+                    // and is dropped by the check in OnDeviceStatus.
+                    oSink.m_OnDeviceStatusDelegate = value;
+                    m_aEventSinkHelpers.Add(oSink);
+                }
+                finally
+                {
+                    if (hasLock)
+                        System.Threading.Monitor.Exit(this);
+                }
+            }
+            // <summary>
+            // Detaches the first sink whose delegate equals value. A value that was never added is
+            // ignored.
+            // </summary>
+            remove
+            {
+                bool hasLock = false;
+                try
+                {
+                    System.Threading.Monitor.Enter(this, ref hasLock);
+                    // Null before the first add and after the last remove, and removing then does
+                    // nothing.
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int cnt = m_aEventSinkHelpers.Count;
+                        for (int i = 0; i < cnt; i++)
                         {
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
-                            // cnt was read before RemoveAt, so cnt <= 1 means the list is now
-                            // empty. Releasing the connection point and nulling both fields
-                            // returns the provider to its starting state, and the next add runs
-                            // Init again.
-                            if (cnt <= 1)
+                            _IActAJ71E71UDPEvents_SinkHelper oSink;
+                            oSink = (_IActAJ71E71UDPEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            // Delegate.Equals compares target and method, so a separately created
+                            // delegate to the same method on the same target matches. Sinks with a
+                            // null delegate are never matched here.
+                            if (oSink.m_OnDeviceStatusDelegate != null && oSink.m_OnDeviceStatusDelegate.Equals(value))
                             {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
+                                // cnt was read before RemoveAt, so cnt <= 1 means the list is now
+                                // empty. Releasing the connection point and nulling both fields
+                                // returns the provider to its starting state, and the next add runs
+                                // Init again.
+                                if (cnt <= 1)
+                                {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                // Returning right after RemoveAt keeps the stale cnt and index from
+                                // being used on the shifted list. Only the first matching sink is
+                                // removed, so a handler added twice needs two removals.
+                                return;
                             }
-                            // Returning right after RemoveAt keeps the stale cnt and index from
-                            // being used on the shifted list. Only the first matching sink is
-                            // removed, so a handler added twice needs two removals.
-                            return;
                         }
                     }
                 }
-            }
-            finally
-            {
-                if (hasLock)
-                    System.Threading.Monitor.Exit(this);
+                finally
+                {
+                    if (hasLock)
+                        System.Threading.Monitor.Exit(this);
+                }
             }
         }
         public _IActAJ71E71UDPEvents_EventProvider(System.Object ConnectionPointContainer)
@@ -171,6 +174,30 @@ namespace ACTETHERLib
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
             // Keeps the garbage collector from running the finalizer again at collection.
             System.GC.SuppressFinalize(this);
+        }
+        ~_IActAJ71E71UDPEvents_EventProvider()
+        {
+            bool hasLock = false;
+            // Detaches every sink still advised, so Dispose leaves no handler attached. A finalizer
+            // must not throw, so a failing Unadvise or release is dropped.
+            try
+            {
+                System.Threading.Monitor.Enter(this, ref hasLock);
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_IActAJ71E71UDPEvents_SinkHelper sink in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+            finally
+            {
+                if (hasLock)
+                    System.Threading.Monitor.Exit(this);
+            }
         }
     }
 }
@@ -222,64 +249,67 @@ namespace ACTETHERLib
             this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
-        public void add_OnDeviceStatus(_IActQNUDECPUUDPEvents_OnDeviceStatusEventHandler value)
+        public event _IActQNUDECPUUDPEvents_OnDeviceStatusEventHandler OnDeviceStatus
         {
-            _IActQNUDECPUUDPEvents_SinkHelper oSink;
-            int cookie = 0;
-            bool hasLock = false;
-            try
+            add
             {
-                System.Threading.Monitor.Enter(this, ref hasLock);
-                if (this.m_ConnectionPoint == null)
+                _IActQNUDECPUUDPEvents_SinkHelper oSink;
+                int cookie = 0;
+                bool hasLock = false;
+                try
                 {
-                    this.Init();
-                }
-                oSink = new _IActQNUDECPUUDPEvents_SinkHelper();
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
-                oSink.m_OnDeviceStatusDelegate = value;
-                m_aEventSinkHelpers.Add(oSink);
-            }
-            finally
-            {
-                if (hasLock)
-                    System.Threading.Monitor.Exit(this);
-            }
-        }
-        public void remove_OnDeviceStatus(_IActQNUDECPUUDPEvents_OnDeviceStatusEventHandler value)
-        {
-            bool hasLock = false;
-            try
-            {
-                System.Threading.Monitor.Enter(this, ref hasLock);
-                if (m_aEventSinkHelpers != null)
-                {
-                    int cnt = m_aEventSinkHelpers.Count;
-                    for (int i = 0; i < cnt; i++)
+                    System.Threading.Monitor.Enter(this, ref hasLock);
+                    if (this.m_ConnectionPoint == null)
                     {
-                        _IActQNUDECPUUDPEvents_SinkHelper oSink;
-                        oSink = (_IActQNUDECPUUDPEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (oSink.m_OnDeviceStatusDelegate != null && oSink.m_OnDeviceStatusDelegate.Equals(value))
+                        this.Init();
+                    }
+                    oSink = new _IActQNUDECPUUDPEvents_SinkHelper();
+                    m_ConnectionPoint.Advise(oSink, out cookie);
+                    oSink.m_dwCookie = cookie;
+                    oSink.m_OnDeviceStatusDelegate = value;
+                    m_aEventSinkHelpers.Add(oSink);
+                }
+                finally
+                {
+                    if (hasLock)
+                        System.Threading.Monitor.Exit(this);
+                }
+            }
+            remove
+            {
+                bool hasLock = false;
+                try
+                {
+                    System.Threading.Monitor.Enter(this, ref hasLock);
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int cnt = m_aEventSinkHelpers.Count;
+                        for (int i = 0; i < cnt; i++)
                         {
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
-                            // cnt was read before RemoveAt, so this branch runs only when the last
-                            // sink is gone, and the next add runs Init again.
-                            if (cnt <= 1)
+                            _IActQNUDECPUUDPEvents_SinkHelper oSink;
+                            oSink = (_IActQNUDECPUUDPEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            if (oSink.m_OnDeviceStatusDelegate != null && oSink.m_OnDeviceStatusDelegate.Equals(value))
                             {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
+                                // cnt was read before RemoveAt, so this branch runs only when the last
+                                // sink is gone, and the next add runs Init again.
+                                if (cnt <= 1)
+                                {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                return;
                             }
-                            return;
                         }
                     }
                 }
-            }
-            finally
-            {
-                if (hasLock)
-                    System.Threading.Monitor.Exit(this);
+                finally
+                {
+                    if (hasLock)
+                        System.Threading.Monitor.Exit(this);
+                }
             }
         }
         public _IActQNUDECPUUDPEvents_EventProvider(System.Object ConnectionPointContainer)
@@ -291,6 +321,30 @@ namespace ACTETHERLib
         {
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
             System.GC.SuppressFinalize(this);
+        }
+        ~_IActQNUDECPUUDPEvents_EventProvider()
+        {
+            bool hasLock = false;
+            // Detaches every sink still advised, so Dispose leaves no handler attached. A finalizer
+            // must not throw, so a failing Unadvise or release is dropped.
+            try
+            {
+                System.Threading.Monitor.Enter(this, ref hasLock);
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_IActQNUDECPUUDPEvents_SinkHelper sink in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+            finally
+            {
+                if (hasLock)
+                    System.Threading.Monitor.Exit(this);
+            }
         }
     }
 }
@@ -342,64 +396,67 @@ namespace ACTETHERLib
             this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
-        public void add_OnDeviceStatus(_IActQNUDECPUTCPEvents_OnDeviceStatusEventHandler value)
+        public event _IActQNUDECPUTCPEvents_OnDeviceStatusEventHandler OnDeviceStatus
         {
-            _IActQNUDECPUTCPEvents_SinkHelper oSink;
-            int cookie = 0;
-            bool hasLock = false;
-            try
+            add
             {
-                System.Threading.Monitor.Enter(this, ref hasLock);
-                if (this.m_ConnectionPoint == null)
+                _IActQNUDECPUTCPEvents_SinkHelper oSink;
+                int cookie = 0;
+                bool hasLock = false;
+                try
                 {
-                    this.Init();
-                }
-                oSink = new _IActQNUDECPUTCPEvents_SinkHelper();
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
-                oSink.m_OnDeviceStatusDelegate = value;
-                m_aEventSinkHelpers.Add(oSink);
-            }
-            finally
-            {
-                if (hasLock)
-                    System.Threading.Monitor.Exit(this);
-            }
-        }
-        public void remove_OnDeviceStatus(_IActQNUDECPUTCPEvents_OnDeviceStatusEventHandler value)
-        {
-            bool hasLock = false;
-            try
-            {
-                System.Threading.Monitor.Enter(this, ref hasLock);
-                if (m_aEventSinkHelpers != null)
-                {
-                    int cnt = m_aEventSinkHelpers.Count;
-                    for (int i = 0; i < cnt; i++)
+                    System.Threading.Monitor.Enter(this, ref hasLock);
+                    if (this.m_ConnectionPoint == null)
                     {
-                        _IActQNUDECPUTCPEvents_SinkHelper oSink;
-                        oSink = (_IActQNUDECPUTCPEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (oSink.m_OnDeviceStatusDelegate != null && oSink.m_OnDeviceStatusDelegate.Equals(value))
+                        this.Init();
+                    }
+                    oSink = new _IActQNUDECPUTCPEvents_SinkHelper();
+                    m_ConnectionPoint.Advise(oSink, out cookie);
+                    oSink.m_dwCookie = cookie;
+                    oSink.m_OnDeviceStatusDelegate = value;
+                    m_aEventSinkHelpers.Add(oSink);
+                }
+                finally
+                {
+                    if (hasLock)
+                        System.Threading.Monitor.Exit(this);
+                }
+            }
+            remove
+            {
+                bool hasLock = false;
+                try
+                {
+                    System.Threading.Monitor.Enter(this, ref hasLock);
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int cnt = m_aEventSinkHelpers.Count;
+                        for (int i = 0; i < cnt; i++)
                         {
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
-                            // cnt was read before RemoveAt, so this branch runs only when the last
-                            // sink is gone, and the next add runs Init again.
-                            if (cnt <= 1)
+                            _IActQNUDECPUTCPEvents_SinkHelper oSink;
+                            oSink = (_IActQNUDECPUTCPEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            if (oSink.m_OnDeviceStatusDelegate != null && oSink.m_OnDeviceStatusDelegate.Equals(value))
                             {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
+                                // cnt was read before RemoveAt, so this branch runs only when the last
+                                // sink is gone, and the next add runs Init again.
+                                if (cnt <= 1)
+                                {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                return;
                             }
-                            return;
                         }
                     }
                 }
-            }
-            finally
-            {
-                if (hasLock)
-                    System.Threading.Monitor.Exit(this);
+                finally
+                {
+                    if (hasLock)
+                        System.Threading.Monitor.Exit(this);
+                }
             }
         }
         public _IActQNUDECPUTCPEvents_EventProvider(System.Object ConnectionPointContainer)
@@ -411,6 +468,30 @@ namespace ACTETHERLib
         {
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
             System.GC.SuppressFinalize(this);
+        }
+        ~_IActQNUDECPUTCPEvents_EventProvider()
+        {
+            bool hasLock = false;
+            // Detaches every sink still advised, so Dispose leaves no handler attached. A finalizer
+            // must not throw, so a failing Unadvise or release is dropped.
+            try
+            {
+                System.Threading.Monitor.Enter(this, ref hasLock);
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_IActQNUDECPUTCPEvents_SinkHelper sink in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+            finally
+            {
+                if (hasLock)
+                    System.Threading.Monitor.Exit(this);
+            }
         }
     }
 }
@@ -466,64 +547,67 @@ namespace ACTETHERLib
             this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
-        public void add_OnDeviceStatus(_IActMLAJ71QE71UDPEvents_OnDeviceStatusEventHandler value)
+        public event _IActMLAJ71QE71UDPEvents_OnDeviceStatusEventHandler OnDeviceStatus
         {
-            _IActMLAJ71QE71UDPEvents_SinkHelper oSink;
-            int cookie = 0;
-            bool hasLock = false;
-            try
+            add
             {
-                System.Threading.Monitor.Enter(this, ref hasLock);
-                if (this.m_ConnectionPoint == null)
+                _IActMLAJ71QE71UDPEvents_SinkHelper oSink;
+                int cookie = 0;
+                bool hasLock = false;
+                try
                 {
-                    this.Init();
-                }
-                oSink = new _IActMLAJ71QE71UDPEvents_SinkHelper();
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
-                oSink.m_OnDeviceStatusDelegate = value;
-                m_aEventSinkHelpers.Add(oSink);
-            }
-            finally
-            {
-                if (hasLock)
-                    System.Threading.Monitor.Exit(this);
-            }
-        }
-        public void remove_OnDeviceStatus(_IActMLAJ71QE71UDPEvents_OnDeviceStatusEventHandler value)
-        {
-            bool hasLock = false;
-            try
-            {
-                System.Threading.Monitor.Enter(this, ref hasLock);
-                if (m_aEventSinkHelpers != null)
-                {
-                    int cnt = m_aEventSinkHelpers.Count;
-                    for (int i = 0; i < cnt; i++)
+                    System.Threading.Monitor.Enter(this, ref hasLock);
+                    if (this.m_ConnectionPoint == null)
                     {
-                        _IActMLAJ71QE71UDPEvents_SinkHelper oSink;
-                        oSink = (_IActMLAJ71QE71UDPEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (oSink.m_OnDeviceStatusDelegate != null && oSink.m_OnDeviceStatusDelegate.Equals(value))
+                        this.Init();
+                    }
+                    oSink = new _IActMLAJ71QE71UDPEvents_SinkHelper();
+                    m_ConnectionPoint.Advise(oSink, out cookie);
+                    oSink.m_dwCookie = cookie;
+                    oSink.m_OnDeviceStatusDelegate = value;
+                    m_aEventSinkHelpers.Add(oSink);
+                }
+                finally
+                {
+                    if (hasLock)
+                        System.Threading.Monitor.Exit(this);
+                }
+            }
+            remove
+            {
+                bool hasLock = false;
+                try
+                {
+                    System.Threading.Monitor.Enter(this, ref hasLock);
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int cnt = m_aEventSinkHelpers.Count;
+                        for (int i = 0; i < cnt; i++)
                         {
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
-                            // cnt was read before RemoveAt, so this branch runs only when the last
-                            // sink is gone, and the next add runs Init again.
-                            if (cnt <= 1)
+                            _IActMLAJ71QE71UDPEvents_SinkHelper oSink;
+                            oSink = (_IActMLAJ71QE71UDPEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            if (oSink.m_OnDeviceStatusDelegate != null && oSink.m_OnDeviceStatusDelegate.Equals(value))
                             {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
+                                // cnt was read before RemoveAt, so this branch runs only when the last
+                                // sink is gone, and the next add runs Init again.
+                                if (cnt <= 1)
+                                {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                return;
                             }
-                            return;
                         }
                     }
                 }
-            }
-            finally
-            {
-                if (hasLock)
-                    System.Threading.Monitor.Exit(this);
+                finally
+                {
+                    if (hasLock)
+                        System.Threading.Monitor.Exit(this);
+                }
             }
         }
         public _IActMLAJ71QE71UDPEvents_EventProvider(System.Object ConnectionPointContainer)
@@ -535,6 +619,30 @@ namespace ACTETHERLib
         {
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
             System.GC.SuppressFinalize(this);
+        }
+        ~_IActMLAJ71QE71UDPEvents_EventProvider()
+        {
+            bool hasLock = false;
+            // Detaches every sink still advised, so Dispose leaves no handler attached. A finalizer
+            // must not throw, so a failing Unadvise or release is dropped.
+            try
+            {
+                System.Threading.Monitor.Enter(this, ref hasLock);
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_IActMLAJ71QE71UDPEvents_SinkHelper sink in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+            finally
+            {
+                if (hasLock)
+                    System.Threading.Monitor.Exit(this);
+            }
         }
     }
 }
@@ -590,64 +698,67 @@ namespace ACTETHERLib
             this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
-        public void add_OnDeviceStatus(_IActMLCCIEFADPUDPEvents_OnDeviceStatusEventHandler value)
+        public event _IActMLCCIEFADPUDPEvents_OnDeviceStatusEventHandler OnDeviceStatus
         {
-            _IActMLCCIEFADPUDPEvents_SinkHelper oSink;
-            int cookie = 0;
-            bool hasLock = false;
-            try
+            add
             {
-                System.Threading.Monitor.Enter(this, ref hasLock);
-                if (this.m_ConnectionPoint == null)
+                _IActMLCCIEFADPUDPEvents_SinkHelper oSink;
+                int cookie = 0;
+                bool hasLock = false;
+                try
                 {
-                    this.Init();
-                }
-                oSink = new _IActMLCCIEFADPUDPEvents_SinkHelper();
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
-                oSink.m_OnDeviceStatusDelegate = value;
-                m_aEventSinkHelpers.Add(oSink);
-            }
-            finally
-            {
-                if (hasLock)
-                    System.Threading.Monitor.Exit(this);
-            }
-        }
-        public void remove_OnDeviceStatus(_IActMLCCIEFADPUDPEvents_OnDeviceStatusEventHandler value)
-        {
-            bool hasLock = false;
-            try
-            {
-                System.Threading.Monitor.Enter(this, ref hasLock);
-                if (m_aEventSinkHelpers != null)
-                {
-                    int cnt = m_aEventSinkHelpers.Count;
-                    for (int i = 0; i < cnt; i++)
+                    System.Threading.Monitor.Enter(this, ref hasLock);
+                    if (this.m_ConnectionPoint == null)
                     {
-                        _IActMLCCIEFADPUDPEvents_SinkHelper oSink;
-                        oSink = (_IActMLCCIEFADPUDPEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (oSink.m_OnDeviceStatusDelegate != null && oSink.m_OnDeviceStatusDelegate.Equals(value))
+                        this.Init();
+                    }
+                    oSink = new _IActMLCCIEFADPUDPEvents_SinkHelper();
+                    m_ConnectionPoint.Advise(oSink, out cookie);
+                    oSink.m_dwCookie = cookie;
+                    oSink.m_OnDeviceStatusDelegate = value;
+                    m_aEventSinkHelpers.Add(oSink);
+                }
+                finally
+                {
+                    if (hasLock)
+                        System.Threading.Monitor.Exit(this);
+                }
+            }
+            remove
+            {
+                bool hasLock = false;
+                try
+                {
+                    System.Threading.Monitor.Enter(this, ref hasLock);
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int cnt = m_aEventSinkHelpers.Count;
+                        for (int i = 0; i < cnt; i++)
                         {
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
-                            // cnt was read before RemoveAt, so this branch runs only when the last
-                            // sink is gone, and the next add runs Init again.
-                            if (cnt <= 1)
+                            _IActMLCCIEFADPUDPEvents_SinkHelper oSink;
+                            oSink = (_IActMLCCIEFADPUDPEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            if (oSink.m_OnDeviceStatusDelegate != null && oSink.m_OnDeviceStatusDelegate.Equals(value))
                             {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
+                                // cnt was read before RemoveAt, so this branch runs only when the last
+                                // sink is gone, and the next add runs Init again.
+                                if (cnt <= 1)
+                                {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                return;
                             }
-                            return;
                         }
                     }
                 }
-            }
-            finally
-            {
-                if (hasLock)
-                    System.Threading.Monitor.Exit(this);
+                finally
+                {
+                    if (hasLock)
+                        System.Threading.Monitor.Exit(this);
+                }
             }
         }
         public _IActMLCCIEFADPUDPEvents_EventProvider(System.Object ConnectionPointContainer)
@@ -659,6 +770,30 @@ namespace ACTETHERLib
         {
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
             System.GC.SuppressFinalize(this);
+        }
+        ~_IActMLCCIEFADPUDPEvents_EventProvider()
+        {
+            bool hasLock = false;
+            // Detaches every sink still advised, so Dispose leaves no handler attached. A finalizer
+            // must not throw, so a failing Unadvise or release is dropped.
+            try
+            {
+                System.Threading.Monitor.Enter(this, ref hasLock);
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_IActMLCCIEFADPUDPEvents_SinkHelper sink in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+            finally
+            {
+                if (hasLock)
+                    System.Threading.Monitor.Exit(this);
+            }
         }
     }
 }
@@ -714,64 +849,67 @@ namespace ACTETHERLib
             this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
-        public void add_OnDeviceStatus(_IActMLFXENETTCPEvents_OnDeviceStatusEventHandler value)
+        public event _IActMLFXENETTCPEvents_OnDeviceStatusEventHandler OnDeviceStatus
         {
-            _IActMLFXENETTCPEvents_SinkHelper oSink;
-            int cookie = 0;
-            bool hasLock = false;
-            try
+            add
             {
-                System.Threading.Monitor.Enter(this, ref hasLock);
-                if (this.m_ConnectionPoint == null)
+                _IActMLFXENETTCPEvents_SinkHelper oSink;
+                int cookie = 0;
+                bool hasLock = false;
+                try
                 {
-                    this.Init();
-                }
-                oSink = new _IActMLFXENETTCPEvents_SinkHelper();
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
-                oSink.m_OnDeviceStatusDelegate = value;
-                m_aEventSinkHelpers.Add(oSink);
-            }
-            finally
-            {
-                if (hasLock)
-                    System.Threading.Monitor.Exit(this);
-            }
-        }
-        public void remove_OnDeviceStatus(_IActMLFXENETTCPEvents_OnDeviceStatusEventHandler value)
-        {
-            bool hasLock = false;
-            try
-            {
-                System.Threading.Monitor.Enter(this, ref hasLock);
-                if (m_aEventSinkHelpers != null)
-                {
-                    int cnt = m_aEventSinkHelpers.Count;
-                    for (int i = 0; i < cnt; i++)
+                    System.Threading.Monitor.Enter(this, ref hasLock);
+                    if (this.m_ConnectionPoint == null)
                     {
-                        _IActMLFXENETTCPEvents_SinkHelper oSink;
-                        oSink = (_IActMLFXENETTCPEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (oSink.m_OnDeviceStatusDelegate != null && oSink.m_OnDeviceStatusDelegate.Equals(value))
+                        this.Init();
+                    }
+                    oSink = new _IActMLFXENETTCPEvents_SinkHelper();
+                    m_ConnectionPoint.Advise(oSink, out cookie);
+                    oSink.m_dwCookie = cookie;
+                    oSink.m_OnDeviceStatusDelegate = value;
+                    m_aEventSinkHelpers.Add(oSink);
+                }
+                finally
+                {
+                    if (hasLock)
+                        System.Threading.Monitor.Exit(this);
+                }
+            }
+            remove
+            {
+                bool hasLock = false;
+                try
+                {
+                    System.Threading.Monitor.Enter(this, ref hasLock);
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int cnt = m_aEventSinkHelpers.Count;
+                        for (int i = 0; i < cnt; i++)
                         {
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
-                            // cnt was read before RemoveAt, so this branch runs only when the last
-                            // sink is gone, and the next add runs Init again.
-                            if (cnt <= 1)
+                            _IActMLFXENETTCPEvents_SinkHelper oSink;
+                            oSink = (_IActMLFXENETTCPEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            if (oSink.m_OnDeviceStatusDelegate != null && oSink.m_OnDeviceStatusDelegate.Equals(value))
                             {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
+                                // cnt was read before RemoveAt, so this branch runs only when the last
+                                // sink is gone, and the next add runs Init again.
+                                if (cnt <= 1)
+                                {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                return;
                             }
-                            return;
                         }
                     }
                 }
-            }
-            finally
-            {
-                if (hasLock)
-                    System.Threading.Monitor.Exit(this);
+                finally
+                {
+                    if (hasLock)
+                        System.Threading.Monitor.Exit(this);
+                }
             }
         }
         public _IActMLFXENETTCPEvents_EventProvider(System.Object ConnectionPointContainer)
@@ -783,6 +921,30 @@ namespace ACTETHERLib
         {
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
             System.GC.SuppressFinalize(this);
+        }
+        ~_IActMLFXENETTCPEvents_EventProvider()
+        {
+            bool hasLock = false;
+            // Detaches every sink still advised, so Dispose leaves no handler attached. A finalizer
+            // must not throw, so a failing Unadvise or release is dropped.
+            try
+            {
+                System.Threading.Monitor.Enter(this, ref hasLock);
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_IActMLFXENETTCPEvents_SinkHelper sink in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+            finally
+            {
+                if (hasLock)
+                    System.Threading.Monitor.Exit(this);
+            }
         }
     }
 }
@@ -838,64 +1000,67 @@ namespace ACTETHERLib
             this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
-        public void add_OnDeviceStatus(_IActMLQJ71E71UDPEvents_OnDeviceStatusEventHandler value)
+        public event _IActMLQJ71E71UDPEvents_OnDeviceStatusEventHandler OnDeviceStatus
         {
-            _IActMLQJ71E71UDPEvents_SinkHelper oSink;
-            int cookie = 0;
-            bool hasLock = false;
-            try
+            add
             {
-                System.Threading.Monitor.Enter(this, ref hasLock);
-                if (this.m_ConnectionPoint == null)
+                _IActMLQJ71E71UDPEvents_SinkHelper oSink;
+                int cookie = 0;
+                bool hasLock = false;
+                try
                 {
-                    this.Init();
-                }
-                oSink = new _IActMLQJ71E71UDPEvents_SinkHelper();
-                m_ConnectionPoint.Advise(oSink, out cookie);
-                oSink.m_dwCookie = cookie;
-                oSink.m_OnDeviceStatusDelegate = value;
-                m_aEventSinkHelpers.Add(oSink);
-            }
-            finally
-            {
-                if (hasLock)
-                    System.Threading.Monitor.Exit(this);
-            }
-        }
-        public void remove_OnDeviceStatus(_IActMLQJ71E71UDPEvents_OnDeviceStatusEventHandler value)
-        {
-            bool hasLock = false;
-            try
-            {
-                System.Threading.Monitor.Enter(this, ref hasLock);
-                if (m_aEventSinkHelpers != null)
-                {
-                    int cnt = m_aEventSinkHelpers.Count;
-                    for (int i = 0; i < cnt; i++)
+                    System.Threading.Monitor.Enter(this, ref hasLock);
+                    if (this.m_ConnectionPoint == null)
                     {
-                        _IActMLQJ71E71UDPEvents_SinkHelper oSink;
-                        oSink = (_IActMLQJ71E71UDPEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (oSink.m_OnDeviceStatusDelegate != null && oSink.m_OnDeviceStatusDelegate.Equals(value))
+                        this.Init();
+                    }
+                    oSink = new _IActMLQJ71E71UDPEvents_SinkHelper();
+                    m_ConnectionPoint.Advise(oSink, out cookie);
+                    oSink.m_dwCookie = cookie;
+                    oSink.m_OnDeviceStatusDelegate = value;
+                    m_aEventSinkHelpers.Add(oSink);
+                }
+                finally
+                {
+                    if (hasLock)
+                        System.Threading.Monitor.Exit(this);
+                }
+            }
+            remove
+            {
+                bool hasLock = false;
+                try
+                {
+                    System.Threading.Monitor.Enter(this, ref hasLock);
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int cnt = m_aEventSinkHelpers.Count;
+                        for (int i = 0; i < cnt; i++)
                         {
-                            m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
-                            // cnt was read before RemoveAt, so this branch runs only when the last
-                            // sink is gone, and the next add runs Init again.
-                            if (cnt <= 1)
+                            _IActMLQJ71E71UDPEvents_SinkHelper oSink;
+                            oSink = (_IActMLQJ71E71UDPEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            if (oSink.m_OnDeviceStatusDelegate != null && oSink.m_OnDeviceStatusDelegate.Equals(value))
                             {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
+                                // cnt was read before RemoveAt, so this branch runs only when the last
+                                // sink is gone, and the next add runs Init again.
+                                if (cnt <= 1)
+                                {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                return;
                             }
-                            return;
                         }
                     }
                 }
-            }
-            finally
-            {
-                if (hasLock)
-                    System.Threading.Monitor.Exit(this);
+                finally
+                {
+                    if (hasLock)
+                        System.Threading.Monitor.Exit(this);
+                }
             }
         }
         public _IActMLQJ71E71UDPEvents_EventProvider(System.Object ConnectionPointContainer)
@@ -907,6 +1072,30 @@ namespace ACTETHERLib
         {
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
             System.GC.SuppressFinalize(this);
+        }
+        ~_IActMLQJ71E71UDPEvents_EventProvider()
+        {
+            bool hasLock = false;
+            // Detaches every sink still advised, so Dispose leaves no handler attached. A finalizer
+            // must not throw, so a failing Unadvise or release is dropped.
+            try
+            {
+                System.Threading.Monitor.Enter(this, ref hasLock);
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_IActMLQJ71E71UDPEvents_SinkHelper sink in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+            finally
+            {
+                if (hasLock)
+                    System.Threading.Monitor.Exit(this);
+            }
         }
     }
 }

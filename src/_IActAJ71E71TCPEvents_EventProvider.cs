@@ -81,8 +81,28 @@ namespace ACTETHERLib
         }
         public void Dispose()
         {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
             System.GC.SuppressFinalize(this);
+        }
+        ~_IActAJ71E71TCPEvents_EventProvider()
+        {
+            // Detaches every sink still advised, so Dispose leaves no handler attached. A finalizer
+            // must not throw, so a failing Unadvise or release is dropped.
+            try
+            {
+                lock (this)
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        foreach (_IActAJ71E71TCPEvents_SinkHelper sink in m_aEventSinkHelpers)
+                            m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+            }
+            catch (System.Exception)
+            {
+            }
         }
     }
 }

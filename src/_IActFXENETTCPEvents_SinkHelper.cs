@@ -1,5 +1,4 @@
 using System.Runtime;
-using System.Runtime.InteropServices.Expando;
 using System.Runtime.InteropServices;
 namespace ACTETHERLib
 {

@@ -84,8 +84,29 @@ namespace ACTETHERLib
         public void Dispose()
         {
             // SuppressFinalize then stops the collector from calling Finalize again.
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
             GC.SuppressFinalize(this);
+        }
+
+        ~_IActLCPUUDPEvents_EventProvider()
+        {
+            // Detaches every sink still advised, so Dispose leaves no handler attached. A finalizer
+            // must not throw, so a failing Unadvise or release is dropped.
+            try
+            {
+                lock (this)
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        foreach (_IActLCPUUDPEvents_SinkHelper sink in m_aEventSinkHelpers)
+                            m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+            }
+            catch (System.Exception)
+            {
+            }
         }
     }
 }

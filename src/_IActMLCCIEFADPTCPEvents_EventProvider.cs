@@ -24,52 +24,54 @@ namespace ACTETHERLib
         /// Each call advises a separate sink, so adding one handler twice delivers each event to it
         /// twice.
         /// </summary>
-        public void add_OnDeviceStatus(_IActMLCCIEFADPTCPEvents_OnDeviceStatusEventHandler value)
+        public event _IActMLCCIEFADPTCPEvents_OnDeviceStatusEventHandler OnDeviceStatus
         {
-            lock (this)
+            add
             {
-                if (this.m_ConnectionPoint == null)
+                lock (this)
                 {
-                    this.Init();
-                }
-                _IActMLCCIEFADPTCPEvents_SinkHelper newHelper = new _IActMLCCIEFADPTCPEvents_SinkHelper();
-                _IActMLCCIEFADPTCPEvents_SinkHelper helper = newHelper;
-                int dwCookie = 0;
-                // If Advise throws, the cookie and delegate are never stored and no sink is
-                // listed, so remove cannot find it.
-                this.m_ConnectionPoint.Advise(helper, out dwCookie);
-                helper.m_dwCookie = dwCookie;
-                helper.m_OnDeviceStatusDelegate = value;
-                this.m_aEventSinkHelpers.Add(helper);
-            }
-        }
-
-        public void remove_OnDeviceStatus(_IActMLCCIEFADPTCPEvents_OnDeviceStatusEventHandler value)
-        {
-            lock (this)
-            {
-                if (this.m_aEventSinkHelpers != null)
-                {
-                    int num = this.m_aEventSinkHelpers.Count;
-                    for (int i = 0; i < num; i++)
+                    if (this.m_ConnectionPoint == null)
                     {
-                        _IActMLCCIEFADPTCPEvents_SinkHelper helper = (_IActMLCCIEFADPTCPEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                        // Only the first sink whose delegate equals value is removed; an unknown
-                        // or null value changes nothing.
-                        if (((helper.m_OnDeviceStatusDelegate != null) && helper.m_OnDeviceStatusDelegate.Equals(value)) != false)
+                        this.Init();
+                    }
+                    _IActMLCCIEFADPTCPEvents_SinkHelper newHelper = new _IActMLCCIEFADPTCPEvents_SinkHelper();
+                    _IActMLCCIEFADPTCPEvents_SinkHelper helper = newHelper;
+                    int dwCookie = 0;
+                    // If Advise throws, the cookie and delegate are never stored and no sink is
+                    // listed, so remove cannot find it.
+                    this.m_ConnectionPoint.Advise(helper, out dwCookie);
+                    helper.m_dwCookie = dwCookie;
+                    helper.m_OnDeviceStatusDelegate = value;
+                    this.m_aEventSinkHelpers.Add(helper);
+                }
+            }
+            remove
+            {
+                lock (this)
+                {
+                    if (this.m_aEventSinkHelpers != null)
+                    {
+                        int num = this.m_aEventSinkHelpers.Count;
+                        for (int i = 0; i < num; i++)
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            // num is the count before RemoveAt, so 1 means no sinks remain:
-                            // release the connection point and null the list so the next add runs
-                            // Init again.
-                            if (num == 1)
+                            _IActMLCCIEFADPTCPEvents_SinkHelper helper = (_IActMLCCIEFADPTCPEvents_SinkHelper) this.m_aEventSinkHelpers[i];
+                            // Only the first sink whose delegate equals value is removed; an unknown
+                            // or null value changes nothing.
+                            if (((helper.m_OnDeviceStatusDelegate != null) && helper.m_OnDeviceStatusDelegate.Equals(value)) != false)
                             {
-                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
-                                this.m_ConnectionPoint = null;
-                                this.m_aEventSinkHelpers = null;
+                                this.m_aEventSinkHelpers.RemoveAt(i);
+                                this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                // num is the count before RemoveAt, so 1 means no sinks remain:
+                                // release the connection point and null the list so the next add runs
+                                // Init again.
+                                if (num == 1)
+                                {
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
+                                }
+                                break;
                             }
-                            break;
                         }
                     }
                 }
@@ -87,6 +89,27 @@ namespace ACTETHERLib
             // before SuppressFinalize stops a second run.
             typeof(object).GetMethod("Finalize", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this, null);
             GC.SuppressFinalize(this);
+        }
+
+        ~_IActMLCCIEFADPTCPEvents_EventProvider()
+        {
+            // Detaches every sink still advised, so Dispose leaves no handler attached. A finalizer
+            // must not throw, so a failing Unadvise or release is dropped.
+            try
+            {
+                lock (this)
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        foreach (_IActMLCCIEFADPTCPEvents_SinkHelper sink in m_aEventSinkHelpers)
+                            m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+            }
+            catch (System.Exception)
+            {
+            }
         }
     }
 }
