@@ -1,0 +1,27 @@
+namespace ACTETHERLib
+{
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Outgoing events of the AJ71QE71TCP class. The provider's Init finds the connection point by
+    /// this IID, and the sink helper implements it to receive OnDeviceStatus.
+    /// </summary>
+    [ComImport, Guid("AFEA5519-AE9C-11D3-83AE-00A024BDBF2B"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    public interface _IActAJ71QE71TCPEvents
+    {
+        [DispId(1)]
+        void OnDeviceStatus([In, MarshalAs(UnmanagedType.BStr)] string _data11, [In] int _retCode, [In] int _stopMsg);
+    }
+
+    public delegate void _IActAJ71QE71TCPEvents_OnDeviceStatusEventHandler(string _data11, int _retCode, int _stopMsg);
+
+    /// <summary>
+    /// The .NET event of the source interface above. The runtime creates the provider named
+    /// here when a handler is added to a COM object's event.
+    /// </summary>
+    [ComEventInterface(typeof(_IActAJ71QE71TCPEvents), typeof(_IActAJ71QE71TCPEvents_EventProvider))]
+    public interface _IActAJ71QE71TCPEvents_Event
+    {
+        event _IActAJ71QE71TCPEvents_OnDeviceStatusEventHandler OnDeviceStatus;
+    }
+}

@@ -1,0 +1,27 @@
+namespace ACTETHERLib
+{
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Outgoing events of the MLAJ71QE71TCP class. The provider's Init finds the connection point by
+    /// this IID, and the sink helper implements it to receive OnDeviceStatus.
+    /// </summary>
+    [ComImport, Guid("000210F9-AA24-11D4-910F-009099244EFD"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    public interface _IActMLAJ71QE71TCPEvents
+    {
+        [DispId(1)]
+        void OnDeviceStatus([In, MarshalAs(UnmanagedType.Struct)] object IP, [In, MarshalAs(UnmanagedType.Struct)] object Kind, [In, MarshalAs(UnmanagedType.Struct)] object Status);
+    }
+
+    public delegate void _IActMLAJ71QE71TCPEvents_OnDeviceStatusEventHandler(object IP, object Kind, object Status);
+
+    /// <summary>
+    /// The .NET event of the source interface above. The runtime creates the provider named
+    /// here when a handler is added to a COM object's event.
+    /// </summary>
+    [ComEventInterface(typeof(_IActMLAJ71QE71TCPEvents), typeof(_IActMLAJ71QE71TCPEvents_EventProvider))]
+    public interface _IActMLAJ71QE71TCPEvents_Event
+    {
+        event _IActMLAJ71QE71TCPEvents_OnDeviceStatusEventHandler OnDeviceStatus;
+    }
+}

@@ -1,0 +1,27 @@
+namespace ACTETHERLib
+{
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Outgoing events of the MLQJ71E71TCP class. The provider's Init finds the connection point by
+    /// this IID, and the sink helper implements it to receive OnDeviceStatus.
+    /// </summary>
+    [ComImport, Guid("000210FD-AA24-11D4-910F-009099244EFD"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    public interface _IActMLQJ71E71TCPEvents
+    {
+        [DispId(1)]
+        void OnDeviceStatus([In, MarshalAs(UnmanagedType.Struct)] object obj1, [In, MarshalAs(UnmanagedType.Struct)] object obj2, [In, MarshalAs(UnmanagedType.Struct)] object obj3);
+    }
+
+    public delegate void _IActMLQJ71E71TCPEvents_OnDeviceStatusEventHandler(object obj1, object obj2, object obj3);
+
+    /// <summary>
+    /// The .NET event of the source interface above. The runtime creates the provider named
+    /// here when a handler is added to a COM object's event.
+    /// </summary>
+    [ComEventInterface(typeof(_IActMLQJ71E71TCPEvents), typeof(_IActMLQJ71E71TCPEvents_EventProvider))]
+    public interface _IActMLQJ71E71TCPEvents_Event
+    {
+        event _IActMLQJ71E71TCPEvents_OnDeviceStatusEventHandler OnDeviceStatus;
+    }
+}
