@@ -140,5 +140,15 @@ namespace ACTETHERLib
         [DispId(34)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern int SetDevice2([MarshalAs(UnmanagedType.BStr), In] string szDevice, [In] short sData);
+
+        public virtual extern event _IActAJ71QE71UDPEvents_OnDeviceStatusEventHandler OnDeviceStatus;
+    }
+
+    /// <summary>
+    /// Coclass interface: CoClass makes "new ActAJ71QE71UDP()" create ActAJ71QE71UDPClass.
+    /// </summary>
+    [ComImport, Guid("38E1ED38-6EA3-11D5-9313-009099244EFD"), CoClass(typeof(ActAJ71QE71UDPClass))]
+    public interface ActAJ71QE71UDP : IActAJ71QE71UDP3, _IActAJ71QE71UDPEvents_Event
+    {
     }
 }

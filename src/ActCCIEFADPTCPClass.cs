@@ -137,5 +137,15 @@ namespace ACTETHERLib
         [DispId(24)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern int CheckDeviceString([MarshalAs(UnmanagedType.BStr), In] string szDevice, [In] int lCheckType, [In] int lSize, out int lplDeviceType, [MarshalAs(UnmanagedType.BStr)] out string lpszDeviceName, out int lplDeviceNumber, out int lplDeviceRadix);
+
+        public virtual extern event _IActCCIEFADPTCPEvents_OnDeviceStatusEventHandler OnDeviceStatus;
+    }
+
+    /// <summary>
+    /// Coclass interface: CoClass makes "new ActCCIEFADPTCP()" create ActCCIEFADPTCPClass.
+    /// </summary>
+    [ComImport, Guid("5ED8A84F-D0B1-4410-A26F-32196B9863A7"), CoClass(typeof(ActCCIEFADPTCPClass))]
+    public interface ActCCIEFADPTCP : IActCCIEFADPTCP3, _IActCCIEFADPTCPEvents_Event
+    {
     }
 }

@@ -132,5 +132,15 @@ namespace ACTETHERLib
         [DispId(23)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern int SetDevice2([MarshalAs(UnmanagedType.BStr), In] string szDevice, [In] short sData);
+
+        public virtual extern event _IActCCIEFADPUDPEvents_OnDeviceStatusEventHandler OnDeviceStatus;
+    }
+
+    /// <summary>
+    /// Coclass interface: CoClass makes "new ActCCIEFADPUDP()" create ActCCIEFADPUDPClass.
+    /// </summary>
+    [ComImport, Guid("BB371E90-7D01-43B3-AD53-3A4A6C21EC63"), CoClass(typeof(ActCCIEFADPUDPClass))]
+    public interface ActCCIEFADPUDP : IActCCIEFADPUDP3, _IActCCIEFADPUDPEvents_Event
+    {
     }
 }

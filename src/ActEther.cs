@@ -130,6 +130,16 @@ namespace ACTETHERLib
         [DispId(38)]
         public virtual extern int GetCpuListOnEther([In] int lTimeOut, [In] int lCpuListSize, out int lplCpuList,
             out int lplCpuListCount);
+
+        public virtual extern event _IActQNUDECPUTCPEvents_OnDeviceStatusEventHandler OnDeviceStatus;
+    }
+
+    /// <summary>
+    /// Coclass interface: CoClass makes "new ActQNUDECPUTCP()" create ActQNUDECPUTCPClass.
+    /// </summary>
+    [ComImport, Guid("0D05CE06-DF9D-497C-A533-04BEDF8694AB"), CoClass(typeof(ActQNUDECPUTCPClass))]
+    public interface ActQNUDECPUTCP : IActQNUDECPUTCP3, _IActQNUDECPUTCPEvents_Event
+    {
     }
 
     /// <summary>
@@ -232,6 +242,16 @@ namespace ACTETHERLib
 
         [DispId(41)]
         public virtual extern int SetDevice2([MarshalAs(UnmanagedType.BStr), In] string szDevice, [In] short sData);
+
+        public virtual extern event _IActQJ71E71UDPEvents_OnDeviceStatusEventHandler OnDeviceStatus;
+    }
+
+    /// <summary>
+    /// Coclass interface: CoClass makes "new ActQJ71E71UDP()" create ActQJ71E71UDPClass.
+    /// </summary>
+    [ComImport, Guid("38E1ED3A-6EA3-11D5-9313-009099244EFD"), CoClass(typeof(ActQJ71E71UDPClass))]
+    public interface ActQJ71E71UDP : IActQJ71E71UDP3, _IActQJ71E71UDPEvents_Event
+    {
     }
 
 }

@@ -61,6 +61,16 @@ namespace ACTETHERLib
         public virtual extern int GetDevice2([In, MarshalAs(UnmanagedType.BStr)] string szDevice, out short lpsData);
         [DispId(0x24)]
         public virtual extern int SetDevice2([In, MarshalAs(UnmanagedType.BStr)] string szDevice, [In] short sData);
+
+        public virtual extern event _IActAJ71E71TCPEvents_OnDeviceStatusEventHandler OnDeviceStatus;
+    }
+
+    /// <summary>
+    /// Coclass interface: CoClass makes "new ActAJ71E71TCP()" create ActAJ71E71TCPClass.
+    /// </summary>
+    [ComImport, Guid("38E1ED35-6EA3-11D5-9313-009099244EFD"), CoClass(typeof(ActAJ71E71TCPClass))]
+    public interface ActAJ71E71TCP : IActAJ71E71TCP3, _IActAJ71E71TCPEvents_Event
+    {
     }
 
     /// <summary>
@@ -121,6 +131,16 @@ namespace ACTETHERLib
         public virtual extern int GetDevice2([In, MarshalAs(UnmanagedType.BStr)] string szDevice, out short lpsData);
         [DispId(0x22)]
         public virtual extern int SetDevice2([In, MarshalAs(UnmanagedType.BStr)] string szDevice, [In] short sData);
+
+        public virtual extern event _IActAJ71E71UDPEvents_OnDeviceStatusEventHandler OnDeviceStatus;
+    }
+
+    /// <summary>
+    /// Coclass interface: CoClass makes "new ActAJ71E71UDP()" create ActAJ71E71UDPClass.
+    /// </summary>
+    [ComImport, Guid("38E1ED36-6EA3-11D5-9313-009099244EFD"), CoClass(typeof(ActAJ71E71UDPClass))]
+    public interface ActAJ71E71UDP : IActAJ71E71UDP3, _IActAJ71E71UDPEvents_Event
+    {
     }
 
     /// <summary>
@@ -176,5 +196,15 @@ namespace ACTETHERLib
         public virtual extern int GetDevice2([In, MarshalAs(UnmanagedType.BStr)] string szDevice, out short lpsData);
         [DispId(0x22)]
         public virtual extern int SetDevice2([In, MarshalAs(UnmanagedType.BStr)] string szDevice, [In] short sData);
+
+        public virtual extern event _IActAJ71QE71TCPEvents_OnDeviceStatusEventHandler OnDeviceStatus;
+    }
+
+    /// <summary>
+    /// Coclass interface: CoClass makes "new ActAJ71QE71TCP()" create ActAJ71QE71TCPClass.
+    /// </summary>
+    [ComImport, Guid("38E1ED37-6EA3-11D5-9313-009099244EFD"), CoClass(typeof(ActAJ71QE71TCPClass))]
+    public interface ActAJ71QE71TCP : IQj71e71TcpV3, _IActAJ71QE71TCPEvents_Event
+    {
     }
 }

@@ -142,6 +142,16 @@ namespace ACTETHERLib
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(27)]
         public virtual extern int CheckDeviceString([In] [MarshalAs(UnmanagedType.BStr)] string szDevice, [In] int lCheckType, [In] int lSize, out int lplDeviceType, [MarshalAs(UnmanagedType.BStr)] out string lpszDeviceName, out int lplDeviceNumber, out int lplDeviceRadix);
+
+        public virtual extern event _IActFXENETTCPEvents_OnDeviceStatusEventHandler OnDeviceStatus;
+    }
+
+    /// <summary>
+    /// Coclass interface: CoClass makes "new ActFXENETTCP()" create ActFXENETTCPClass.
+    /// </summary>
+    [ComImport, Guid("B6DD85D4-A946-4ABF-A903-185F22B617A3"), CoClass(typeof(ActFXENETTCPClass))]
+    public interface ActFXENETTCP : IActFXENETTCP3, _IActFXENETTCPEvents_Event
+    {
     }
     
     /// <summary>
@@ -263,6 +273,16 @@ namespace ACTETHERLib
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(23)]
         public virtual extern int SetDevice2([In] [MarshalAs(UnmanagedType.BStr)] string szDevice, [In] short sData);
+
+        public virtual extern event _IActLCPUTCPEvents_OnDeviceStatusEventHandler OnDeviceStatus;
+    }
+
+    /// <summary>
+    /// Coclass interface: CoClass makes "new ActLCPUTCP()" create ActLCPUTCPClass.
+    /// </summary>
+    [ComImport, Guid("0FD70565-4AC4-4307-8713-97C17E752268"), CoClass(typeof(ActLCPUTCPClass))]
+    public interface ActLCPUTCP : IActLCPUTCP3, _IActLCPUTCPEvents_Event
+    {
     }
     
     /// <summary>
@@ -375,5 +395,15 @@ namespace ACTETHERLib
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(23)]
         public virtual extern int SetDevice2([In] [MarshalAs(UnmanagedType.BStr)] string szDevice, [In] short sData);
+
+        public virtual extern event _IActLCPUUDPEvents_OnDeviceStatusEventHandler OnDeviceStatus;
+    }
+
+    /// <summary>
+    /// Coclass interface: CoClass makes "new ActLCPUUDP()" create ActLCPUUDPClass.
+    /// </summary>
+    [ComImport, Guid("F673D919-4EE7-43CB-AA2E-5D91AC8F3122"), CoClass(typeof(ActLCPUUDPClass))]
+    public interface ActLCPUUDP : IActLCPUUDP3, _IActLCPUUDPEvents_Event
+    {
     }
 }
