@@ -202,4 +202,132 @@ namespace ACTETHERLib
     [return: MarshalAs(UnmanagedType.I4)]
     int SetDevice2([MarshalAs(UnmanagedType.BStr), In] string szDevice, [In] short sData);
   }
+
+  /// <summary>
+  /// Base of IActAJ71E71TCP3: its members in the same order and with the same DispIds,
+  /// less the 16-bit "2" variants that only IActAJ71E71TCP3 adds.
+  /// </summary>
+  [TypeLibType(4160)]
+  [Guid("30219FB4-C73F-11D4-8743-00E0292A4FB4")]
+  [ComImport]
+  public interface IActAJ71E71TCP2
+  {
+    [DispId(1)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int Open();
+
+    [DispId(2)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int Close();
+
+    [DispId(3)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int ReadDeviceBlock(
+      [MarshalAs(UnmanagedType.BStr), In] string szDevice,
+      [In] int dwSize,
+      out int lpdwData);
+
+    [DispId(4)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [return: MarshalAs(UnmanagedType.I4)]
+    int WriteDeviceBlock(
+      [MarshalAs(UnmanagedType.BStr), In] string szDevice,
+      [In] int dwSize,
+      [In] ref int lpdwData);
+
+    [DispId(5)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [return: MarshalAs(UnmanagedType.I4)]
+    int ReadDeviceRandom(
+      [MarshalAs(UnmanagedType.BStr), In] string szDeviceList,
+      [In] int dwSize,
+      out int lpdwData);
+
+    [DispId(6)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [return: MarshalAs(UnmanagedType.I4)]
+    int WriteDeviceRandom(
+      [MarshalAs(UnmanagedType.BStr), In] string szDeviceList,
+      [In] int dwSize,
+      [In] ref int lpdwData);
+
+    [DispId(11)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [return: MarshalAs(UnmanagedType.I4)]
+    int SetDevice([MarshalAs(UnmanagedType.BStr), In] string szDevice, [In] int dwData);
+
+    [DispId(12)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [return: MarshalAs(UnmanagedType.I4)]
+    int SetCpuStatus([In] int lOperation);
+
+    [DispId(13)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int GetCpuType(
+      [MarshalAs(UnmanagedType.BStr)] out string lpszCpuName,
+      out int lplCpuType);
+
+    [DispId(21)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int GetDevice([MarshalAs(UnmanagedType.BStr), In] string szDevice, out int lpdwData);
+
+    [DispId(22)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int CheckDeviceString(
+      [MarshalAs(UnmanagedType.BStr), In] string szDevice,
+      [In] int lCheckType,
+      [In] int lSize,
+      out int lplDeviceType,
+      [MarshalAs(UnmanagedType.BStr)] out string lpszDeviceName,
+      out int lplDeviceNumber,
+      out int lplDeviceRadix);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(25)]
+    [return: MarshalAs(UnmanagedType.I4)]
+    int EntryDeviceStatus(
+      [MarshalAs(UnmanagedType.BStr), In] string szDeviceList,
+      [In] int lSize,
+      [In] int lMonitorCycle,
+      [In] ref int lplData);
+
+    [DispId(26)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [return: MarshalAs(UnmanagedType.I4)]
+    int FreeDeviceStatus();
+
+    [DispId(27)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [return: MarshalAs(UnmanagedType.I4)]
+    int ReadBuffer([In] int lStartIO, [In] int lAddress, [In] int lReadSize, out short lpsData);
+
+    [DispId(28)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [return: MarshalAs(UnmanagedType.I4)]
+    int WriteBuffer([In] int lStartIO, [In] int lAddress, [In] int lWriteSize, [In] ref short lpsData);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(29)]
+    [return: MarshalAs(UnmanagedType.I4)]
+    int GetClockData(
+      out short lpsYear,
+      out short lpsMonth,
+      out short lpsDay,
+      out short lpsDayOfWeek,
+      out short lpsHour,
+      out short lpsMinute,
+      out short lpsSecond);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(30)]
+    [return: MarshalAs(UnmanagedType.I4)]
+    int SetClockData(
+      [In] short sYear,
+      [In] short sMonth,
+      [In] short sDay,
+      [In] short sDayOfWeek,
+      [In] short sHour,
+      [In] short sMinute,
+      [In] short sSecond);
+  }
 }

@@ -111,6 +111,67 @@ namespace ACTETHERLib
         [DispId(41)]
         int SetDevice2([In(), MarshalAs(UnmanagedType.BStr)] string szDevice, [In()] short sData);
     }
+
+    /// <summary>
+    /// Base of IActQJ71E71TCP3: its members in the same order and with the same DispIds,
+    /// less the 16-bit "2" variants that only IActQJ71E71TCP3 adds.
+    /// </summary>
+    [Guid("30219FB0-C73F-11D4-8743-00E0292A4FB4")]
+    [ComImport()]
+    [TypeLibType(4160)]
+    public interface IActQJ71E71TCP2
+    {
+        [DispId(1)]
+        int Open();
+
+        [DispId(2)]
+        int Close();
+
+        [DispId(3)]
+        int ReadDeviceBlock([In(), MarshalAs(UnmanagedType.BStr)] string szDevice, [In()] int dwSize, out int lpdwData);
+
+        [DispId(4)]
+        int WriteDeviceBlock([In(), MarshalAs(UnmanagedType.BStr)] string szDevice, [In()] int dwSize, [In()] ref int lpdwData);
+
+        [DispId(5)]
+        int ReadDeviceRandom([In(), MarshalAs(UnmanagedType.BStr)] string szDeviceList, [In()] int dwSize, out int lpdwData);
+
+        [DispId(6)]
+        int WriteDeviceRandom([In(), MarshalAs(UnmanagedType.BStr)] string szDeviceList, [In()] int dwSize, [In()] ref int lpdwData);
+
+        [DispId(7)]
+        int ReadBuffer([In()] int lStartIO, [In()] int lAddress, [In()] int lReadSize, out short lpwData);
+
+        [DispId(8)]
+        int WriteBuffer([In()] int lStartIO, [In()] int lAddress, [In()] int lWriteSize, out short lpwData);
+
+        [DispId(9)]
+        int GetClockData(out short lpwYear, out short lpwMonth, out short lpwDay, out short lpwDayOfWeek, out short lpwHour, out short lpwMinute, out short lpwSecond);
+
+        [DispId(10)]
+        int SetClockData([In()] short wYear, [In()] short wMonth, [In()] short wDay, [In()] short wDayOfWeek, [In()] short wHour, [In()] short wMinute, [In()] short wSecond);
+
+        [DispId(11)]
+        int SetDevice([In(), MarshalAs(UnmanagedType.BStr)] string szDevice, [In()] int dwData);
+
+        [DispId(12)]
+        int SetCpuStatus([In()] int lOperation);
+
+        [DispId(13)]
+        int GetCpuType([MarshalAs(UnmanagedType.BStr)] out string szCpuName, ref int lplCpuType);
+
+        [DispId(30)]
+        int GetDevice([In(), MarshalAs(UnmanagedType.BStr)] string szDevice, out int lpdwData);
+
+        [DispId(31)]
+        int CheckDeviceString([In(), MarshalAs(UnmanagedType.BStr)] string szDevice, [In()] int lCheckType, [In()] int lSize, out int lplDeviceType, [MarshalAs(UnmanagedType.BStr)] out string lpszDeviceName, out int lplDeviceNumber, out int lplDeviceRadix);
+
+        [DispId(32)]
+        int EntryDeviceStatus([In(), MarshalAs(UnmanagedType.BStr)] string szDeviceList, [In()] int lSize, [In()] int lMonitorCycle, [In()] ref int lplData);
+
+        [DispId(33)]
+        int FreeDeviceStatus();
+    }
     
     /// <summary>
     /// TypeLibType 4160 is 0x1040, which is FDISPATCHABLE plus FDUAL. The interface can therefore
