@@ -15,7 +15,7 @@ namespace Stubs
         private readonly Dictionary<int, object> sinks = new Dictionary<int, object>();
         private int lastCookie;
 
-        public StubConnectionPoint(Type events)
+        internal StubConnectionPoint(Type events)
         {
             onDeviceStatus = events.GetMethod("OnDeviceStatus");
         }

@@ -17,11 +17,7 @@ namespace Interop.ACTETHERLib.Tests
             plc = stub;
         }
 
-        private IActQNUDECPUTCP3 Opened()
-        {
-            Assert.Equal(0, plc.Open());
-            return plc;
-        }
+        private void Opened() => Assert.Equal(0, plc.Open());
 
         [Fact]
         public void OpenAndCloseRefuseCallsOutsideTheConnection()
