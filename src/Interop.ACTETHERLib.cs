@@ -187,10 +187,10 @@ namespace ACTETHERLib
                 {
                     foreach (_IActAJ71E71UDPEvents_SinkHelper sink in m_aEventSinkHelpers)
                         m_ConnectionPoint.Unadvise(sink.m_dwCookie);
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
                 }
             }
-            catch (System.Exception)
+            catch (Exception)
             {
             }
             finally
@@ -334,10 +334,10 @@ namespace ACTETHERLib
                 {
                     foreach (_IActQNUDECPUUDPEvents_SinkHelper sink in m_aEventSinkHelpers)
                         m_ConnectionPoint.Unadvise(sink.m_dwCookie);
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
                 }
             }
-            catch (System.Exception)
+            catch (Exception)
             {
             }
             finally
@@ -481,10 +481,10 @@ namespace ACTETHERLib
                 {
                     foreach (_IActQNUDECPUTCPEvents_SinkHelper sink in m_aEventSinkHelpers)
                         m_ConnectionPoint.Unadvise(sink.m_dwCookie);
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
                 }
             }
-            catch (System.Exception)
+            catch (Exception)
             {
             }
             finally
@@ -632,10 +632,10 @@ namespace ACTETHERLib
                 {
                     foreach (_IActMLAJ71QE71UDPEvents_SinkHelper sink in m_aEventSinkHelpers)
                         m_ConnectionPoint.Unadvise(sink.m_dwCookie);
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
                 }
             }
-            catch (System.Exception)
+            catch (Exception)
             {
             }
             finally
@@ -783,10 +783,10 @@ namespace ACTETHERLib
                 {
                     foreach (_IActMLCCIEFADPUDPEvents_SinkHelper sink in m_aEventSinkHelpers)
                         m_ConnectionPoint.Unadvise(sink.m_dwCookie);
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
                 }
             }
-            catch (System.Exception)
+            catch (Exception)
             {
             }
             finally
@@ -934,10 +934,10 @@ namespace ACTETHERLib
                 {
                     foreach (_IActMLFXENETTCPEvents_SinkHelper sink in m_aEventSinkHelpers)
                         m_ConnectionPoint.Unadvise(sink.m_dwCookie);
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
                 }
             }
-            catch (System.Exception)
+            catch (Exception)
             {
             }
             finally
@@ -1085,10 +1085,10 @@ namespace ACTETHERLib
                 {
                     foreach (_IActMLQJ71E71UDPEvents_SinkHelper sink in m_aEventSinkHelpers)
                         m_ConnectionPoint.Unadvise(sink.m_dwCookie);
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
                 }
             }
-            catch (System.Exception)
+            catch (Exception)
             {
             }
             finally

@@ -96,15 +96,15 @@ namespace ACTETHERLib
             {
                 lock (this)
                 {
-                    if (m_ConnectionPoint != null)
+                    if (this.m_ConnectionPoint != null)
                     {
-                        foreach (_IActMLAJ71QE71TCPEvents_SinkHelper sink in m_aEventSinkHelpers)
-                            m_ConnectionPoint.Unadvise(sink.m_dwCookie);
-                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                        foreach (_IActMLAJ71QE71TCPEvents_SinkHelper sink in this.m_aEventSinkHelpers)
+                            this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+                        Marshal.ReleaseComObject(this.m_ConnectionPoint);
                     }
                 }
             }
-            catch (System.Exception)
+            catch (Exception)
             {
             }
         }
