@@ -54,7 +54,7 @@ namespace ACTETHERLib
         int ReadBuffer([In] int lStartIO, [In] int lAddress, [In] int lReadSize, [Out] out short lpwData);
         [DispId(8)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        int WriteBuffer([In] int lStartIO, [In] int lAddress, [In] int lWriteSize, [Out] out short lpwData);
+        int WriteBuffer([In] int lStartIO, [In] int lAddress, [In] int lWriteSize, [In] ref short lpwData);
         /// <summary>
         /// Each clock field is a separate 16-bit out value, so the year comes back whole rather
         /// than as an offset. Callers build a date from the seven parts themselves.

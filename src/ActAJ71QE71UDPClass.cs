@@ -65,7 +65,7 @@ namespace ACTETHERLib
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(8)]
-        public virtual extern int WriteBuffer([In] int lStartIO, [In] int lAddress, [In] int lWriteSize, out short lpwData);
+        public virtual extern int WriteBuffer([In] int lStartIO, [In] int lAddress, [In] int lWriteSize, [In] ref short lpwData);
 
         /// <summary>
         /// All seven clock fields come back as separate 16-bit values, not as a DateTime.

@@ -44,12 +44,11 @@ namespace ACTETHERLib
         [MethodImpl(MethodImplOptions.InternalCall), DispId(7)]
         int ReadBuffer([In] int lStartIO, [In] int lAddress, [In] int lReadSize, out short lpwData);
         /// <summary>
-        /// lpwData is declared out although the buffer is written to the module. The caller's first
-        /// short is passed by reference, so fill an array of lWriteSize shorts and pass its first
-        /// element.
+        /// lpwData is passed in by reference, so fill an array of lWriteSize shorts and pass its
+        /// first element.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(8)]
-        int WriteBuffer([In] int lStartIO, [In] int lAddress, [In] int lWriteSize, out short lpwData);
+        int WriteBuffer([In] int lStartIO, [In] int lAddress, [In] int lWriteSize, [In] ref short lpwData);
         /// <summary>
         /// All seven clock fields come back as 16-bit values. SetClockData takes the same fields in
         /// the same order.

@@ -26,7 +26,7 @@ namespace ACTETHERLib
         [MethodImpl(MethodImplOptions.InternalCall), DispId(7)]
         int ReadBuffer([In] int lStartIO, [In] int lAddress, [In] int lReadSize, out short lpwData);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(8)]
-        int WriteBuffer([In] int lStartIO, [In] int lAddress, [In] int lWriteSize, out short lpwData);
+        int WriteBuffer([In] int lStartIO, [In] int lAddress, [In] int lWriteSize, [In] ref short lpwData);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(9)]
         int GetClockData(out short lpwYear, out short lpwMonth, out short lpwDay, out short lpwDayOfWeek, out short lpwHour, out short lpwMinute, out short lpwSecond);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(10)]

@@ -53,14 +53,14 @@ namespace ACTETHERLib {
         int WriteDeviceRandom([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string szDeviceList, [System.Runtime.InteropServices.In()] int dwSize, [System.Runtime.InteropServices.In()] ref int lpdwData);
         
         /// <summary>
-        /// WriteBuffer below also declares its data as out, so for both calls the short is the
-        /// first element of a caller-owned buffer of the given size.
+        /// For this call and WriteBuffer below, the short is the first element of a caller-owned
+        /// buffer of the given size.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(9)]
         int ReadBuffer([System.Runtime.InteropServices.In()] int lStartIO, [System.Runtime.InteropServices.In()] int lAddress, [System.Runtime.InteropServices.In()] int lReadSize, out short lpwData);
         
         [System.Runtime.InteropServices.DispIdAttribute(10)]
-        int WriteBuffer([System.Runtime.InteropServices.In()] int lStartIO, [System.Runtime.InteropServices.In()] int lAddress, [System.Runtime.InteropServices.In()] int lWriteSize, out short lpwData);
+        int WriteBuffer([System.Runtime.InteropServices.In()] int lStartIO, [System.Runtime.InteropServices.In()] int lAddress, [System.Runtime.InteropServices.In()] int lWriteSize, [System.Runtime.InteropServices.In()] ref short lpwData);
         
         [System.Runtime.InteropServices.DispIdAttribute(11)]
         int GetClockData(out short lpwYear, out short lpwMonth, out short lpwDay, out short lpwDayOfWeek, out short lpwHour, out short lpwMinute, out short lpwSecond);

@@ -54,7 +54,7 @@ namespace ACTETHERLib {
         new int ReadBuffer([System.Runtime.InteropServices.In()] int lStartIO, [System.Runtime.InteropServices.In()] int lAddress, [System.Runtime.InteropServices.In()] int lReadSize, out short lpwData);
         
         [System.Runtime.InteropServices.DispIdAttribute(10)]
-        new int WriteBuffer([System.Runtime.InteropServices.In()] int lStartIO, [System.Runtime.InteropServices.In()] int lAddress, [System.Runtime.InteropServices.In()] int lWriteSize, out short lpwData);
+        new int WriteBuffer([System.Runtime.InteropServices.In()] int lStartIO, [System.Runtime.InteropServices.In()] int lAddress, [System.Runtime.InteropServices.In()] int lWriteSize, [System.Runtime.InteropServices.In()] ref short lpwData);
         
         [System.Runtime.InteropServices.DispIdAttribute(11)]
         new int GetClockData(out short lpwYear, out short lpwMonth, out short lpwDay, out short lpwDayOfWeek, out short lpwHour, out short lpwMinute, out short lpwSecond);

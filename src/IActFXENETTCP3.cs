@@ -46,14 +46,13 @@ namespace ACTETHERLib {
         new int WriteDeviceRandom([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string szDeviceList, [System.Runtime.InteropServices.In()] int dwSize, [System.Runtime.InteropServices.In()] ref int lpdwData);
         
         /// <summary>
-        /// WriteBuffer also takes its data as out; in both, the short marks a caller buffer of the
-        /// stated size.
+        /// In this call and WriteBuffer, the short marks a caller buffer of the stated size.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(9)]
         new int ReadBuffer([System.Runtime.InteropServices.In()] int lStartIO, [System.Runtime.InteropServices.In()] int lAddress, [System.Runtime.InteropServices.In()] int lReadSize, out short lpwData);
         
         [System.Runtime.InteropServices.DispIdAttribute(10)]
-        new int WriteBuffer([System.Runtime.InteropServices.In()] int lStartIO, [System.Runtime.InteropServices.In()] int lAddress, [System.Runtime.InteropServices.In()] int lWriteSize, out short lpwData);
+        new int WriteBuffer([System.Runtime.InteropServices.In()] int lStartIO, [System.Runtime.InteropServices.In()] int lAddress, [System.Runtime.InteropServices.In()] int lWriteSize, [System.Runtime.InteropServices.In()] ref short lpwData);
         
         [System.Runtime.InteropServices.DispIdAttribute(11)]
         new int GetClockData(out short lpwYear, out short lpwMonth, out short lpwDay, out short lpwDayOfWeek, out short lpwHour, out short lpwMinute, out short lpwSecond);

@@ -69,7 +69,7 @@ namespace ACTETHERLib
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(10)]
-        public virtual extern int WriteBuffer([In] int lStartIO, [In] int lAddress, [In] int lWriteSize, out short lpwData);
+        public virtual extern int WriteBuffer([In] int lStartIO, [In] int lAddress, [In] int lWriteSize, [In] ref short lpwData);
         
         /// <summary>
         /// Each clock field is its own 16-bit value. A four-digit year fits, since short holds up

@@ -105,7 +105,8 @@ namespace ACTETHERLib
                     int lAddress, 
                     [In()]
                     int lWriteSize, 
-                    out short lpwData);
+                    [In()]
+                    ref short lpwData);
         
         /// <summary>
         /// Each clock field comes back as its own short, so the caller builds any date from the

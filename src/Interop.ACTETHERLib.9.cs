@@ -53,7 +53,7 @@ namespace ACTETHERLib
         int ReadBuffer([In()] int lStartIO, [In()] int lAddress, [In()] int lReadSize, out short lpwData);
         
         [DispId(8)]
-        int WriteBuffer([In()] int lStartIO, [In()] int lAddress, [In()] int lWriteSize, out short lpwData);
+        int WriteBuffer([In()] int lStartIO, [In()] int lAddress, [In()] int lWriteSize, [In()] ref short lpwData);
         
         [DispId(9)]
         int GetClockData(out short lpwYear, out short lpwMonth, out short lpwDay, out short lpwDayOfWeek, out short lpwHour, out short lpwMinute, out short lpwSecond);
@@ -143,7 +143,7 @@ namespace ACTETHERLib
         int ReadBuffer([In()] int lStartIO, [In()] int lAddress, [In()] int lReadSize, out short lpwData);
 
         [DispId(8)]
-        int WriteBuffer([In()] int lStartIO, [In()] int lAddress, [In()] int lWriteSize, out short lpwData);
+        int WriteBuffer([In()] int lStartIO, [In()] int lAddress, [In()] int lWriteSize, [In()] ref short lpwData);
 
         [DispId(9)]
         int GetClockData(out short lpwYear, out short lpwMonth, out short lpwDay, out short lpwDayOfWeek, out short lpwHour, out short lpwMinute, out short lpwSecond);
@@ -204,7 +204,7 @@ namespace ACTETHERLib
         int ReadBuffer([In()] int lStartIO, [In()] int lAddress, [In()] int lReadSize, out short lpwData);
 
         [DispId(8)]
-        int WriteBuffer([In()] int lStartIO, [In()] int lAddress, [In()] int lWriteSize, out short lpwData);
+        int WriteBuffer([In()] int lStartIO, [In()] int lAddress, [In()] int lWriteSize, [In()] ref short lpwData);
         
         [DispId(9)]
         int GetClockData(out short lpwYear, out short lpwMonth, out short lpwDay, out short lpwDayOfWeek, out short lpwHour, out short lpwMinute, out short lpwSecond);
@@ -259,7 +259,7 @@ namespace ACTETHERLib
         int ReadBuffer([In()] int lStartIO, [In()] int lAddress, [In()] int lReadSize, out short lpwData);
         
         [DispId(8)]
-        int WriteBuffer([In()] int lStartIO, [In()] int lAddress, [In()] int lWriteSize, out short lpwData);
+        int WriteBuffer([In()] int lStartIO, [In()] int lAddress, [In()] int lWriteSize, [In()] ref short lpwData);
         
         [DispId(9)]
         int GetClockData(out short lpwYear, out short lpwMonth, out short lpwDay, out short lpwDayOfWeek, out short lpwHour, out short lpwMinute, out short lpwSecond);

@@ -63,7 +63,7 @@ namespace ACTETHERLib
 
     [DispId(8)]
     [MethodImpl(MethodImplOptions.InternalCall)]
-    int WriteBuffer([In] int lStartIO, [In] int lAddress, [In] int lWriteSize, out short lpwData);
+    int WriteBuffer([In] int lStartIO, [In] int lAddress, [In] int lWriteSize, [In] ref short lpwData);
 
     /// <summary>
     /// Year through second are each separate 16-bit out values. A call reads all of them together,
@@ -195,7 +195,7 @@ namespace ACTETHERLib
     [DispId(8)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.I4)]
-    new int WriteBuffer([In] int lStartIO, [In] int lAddress, [In] int lWriteSize, out short lpwData);
+    new int WriteBuffer([In] int lStartIO, [In] int lAddress, [In] int lWriteSize, [In] ref short lpwData);
 
     [DispId(9)]
     [MethodImpl(MethodImplOptions.InternalCall)]

@@ -250,22 +250,7 @@ namespace Stubs
 
         public void EnumConnectionPoints(out IEnumConnectionPoints ppEnum) => throw new NotSupportedException();
 
-        // The odd forms: WriteBuffer with its data declared out (the caller's buffer is read all the
-        // same), and GetCpuType with the type by ref.
-        int IActAJ71E71UDP.WriteBuffer(int a, int b, int n, out short d) { Unsafe.SkipInit(out d); return WriteBuffer(a, b, n, ref d); }
-        int IActAJ71E71UDP2.WriteBuffer(int a, int b, int n, out short d) { Unsafe.SkipInit(out d); return WriteBuffer(a, b, n, ref d); }
-        int IActAJ71E71UDP3.WriteBuffer(int a, int b, int n, out short d) { Unsafe.SkipInit(out d); return WriteBuffer(a, b, n, ref d); }
-        int IActAJ71QE71UDP.WriteBuffer(int a, int b, int n, out short d) { Unsafe.SkipInit(out d); return WriteBuffer(a, b, n, ref d); }
-        int IActAJ71QE71UDP2.WriteBuffer(int a, int b, int n, out short d) { Unsafe.SkipInit(out d); return WriteBuffer(a, b, n, ref d); }
-        int IActAJ71QE71UDP3.WriteBuffer(int a, int b, int n, out short d) { Unsafe.SkipInit(out d); return WriteBuffer(a, b, n, ref d); }
-        int IActFXENETTCP.WriteBuffer(int a, int b, int n, out short d) { Unsafe.SkipInit(out d); return WriteBuffer(a, b, n, ref d); }
-        int IActFXENETTCP2.WriteBuffer(int a, int b, int n, out short d) { Unsafe.SkipInit(out d); return WriteBuffer(a, b, n, ref d); }
-        int IActFXENETTCP3.WriteBuffer(int a, int b, int n, out short d) { Unsafe.SkipInit(out d); return WriteBuffer(a, b, n, ref d); }
-        int IActQJ71E71TCP2.WriteBuffer(int a, int b, int n, out short d) { Unsafe.SkipInit(out d); return WriteBuffer(a, b, n, ref d); }
-        int IActQJ71E71TCP3.WriteBuffer(int a, int b, int n, out short d) { Unsafe.SkipInit(out d); return WriteBuffer(a, b, n, ref d); }
-        int IActQJ71E71UDP.WriteBuffer(int a, int b, int n, out short d) { Unsafe.SkipInit(out d); return WriteBuffer(a, b, n, ref d); }
-        int IActQJ71E71UDP2.WriteBuffer(int a, int b, int n, out short d) { Unsafe.SkipInit(out d); return WriteBuffer(a, b, n, ref d); }
-        int IActQJ71E71UDP3.WriteBuffer(int a, int b, int n, out short d) { Unsafe.SkipInit(out d); return WriteBuffer(a, b, n, ref d); }
+        // The odd form: GetCpuType with the type by ref.
         int IActQJ71E71TCP2.GetCpuType(out string name, ref int type) => GetCpuType(out name, out type);
         int IActQJ71E71TCP3.GetCpuType(out string name, ref int type) => GetCpuType(out name, out type);
 

@@ -67,5 +67,15 @@ namespace Interop.ACTETHERLib.Tests
             for (int i = 0; i < inherited.Length; i++)
                 Assert.Equal((inherited[i].Name, DispId(inherited[i])), (own[i].Name, DispId(own[i])));
         }
+
+        [Fact]
+        public void EveryWriteMethodPassesTheCallersDataIn()
+        {
+            IEnumerable<string> outOnly = Library.GetTypes()
+                .SelectMany(t => t.GetMethods().Where(m => m.DeclaringType == t && m.Name.StartsWith("Write")))
+                .Where(m => m.GetParameters().Last() is var data && (data.IsOut || !data.IsIn))
+                .Select(m => $"{m.DeclaringType.Name}.{m.Name}");
+            Assert.Empty(outOnly);
+        }
     }
 }
