@@ -148,7 +148,7 @@ namespace ACTETHERLib
     /// that use those cannot switch to this class unchanged.
     /// </summary>
     [ComImport, ComSourceInterfaces("ACTETHERLib._IActAJ71QE71TCPEvents\0\0"), Guid("AFEA5518-AE9C-11D3-83AE-00A024BDBF2B"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
-    public class ActAJ71QE71TCPClass : IQj71e71TcpV3, ActAJ71QE71TCP, _IActAJ71QE71TCPEvents_Event
+    public class ActAJ71QE71TCPClass : IActAJ71QE71TCP3, ActAJ71QE71TCP, _IActAJ71QE71TCPEvents_Event
     {
         [DispId(1)]
         public virtual extern int Open();
@@ -204,7 +204,7 @@ namespace ACTETHERLib
     /// Coclass interface: CoClass makes "new ActAJ71QE71TCP()" create ActAJ71QE71TCPClass.
     /// </summary>
     [ComImport, Guid("38E1ED37-6EA3-11D5-9313-009099244EFD"), CoClass(typeof(ActAJ71QE71TCPClass))]
-    public interface ActAJ71QE71TCP : IQj71e71TcpV3, _IActAJ71QE71TCPEvents_Event
+    public interface ActAJ71QE71TCP : IActAJ71QE71TCP3, _IActAJ71QE71TCPEvents_Event
     {
     }
 }

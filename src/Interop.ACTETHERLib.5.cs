@@ -540,7 +540,7 @@ namespace ACTETHERLib
     [ComImport()]
     [Guid("38E1ED37-6EA3-11D5-9313-009099244EFD")]
     [TypeLibType(((short)(4160)))]
-    public interface IQj71e71TcpV3 : IActAJ71QE71TCP2
+    public interface IActAJ71QE71TCP3 : IActAJ71QE71TCP2
     {
         
         [DispId(1)]
