@@ -4,13 +4,13 @@ using System.Runtime.InteropServices;
 namespace ACTETHERLib
 {
     /// <summary>
-    /// Creatable COM class bound by its Guid; ClassInterface 0 means no class interface is
+    /// Creatable COM class bound by its Guid; ClassInterfaceType.None means no class interface is
     /// generated, so callers reach members only through the listed interfaces. The event source
     /// string is a null-separated list ending in a double null.
     /// </summary>
     [ComImport]
-    [TypeLibType(2)]
-    [ClassInterface((short) 0)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     [Guid("2F196EFD-FF73-4ECB-AE7F-EA45CA051D17")]
     [ComSourceInterfaces("ACTETHERLib._IActQNUDECPUTCPEvents\0\0")]
     public class ActQNUDECPUTCPClass : IActQNUDECPUTCP3, ActQNUDECPUTCP, _IActQNUDECPUTCPEvents_Event
@@ -147,10 +147,10 @@ namespace ACTETHERLib
     /// cannot be copied between the two.
     /// </summary>
     [ComImport]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("AFEA5515-AE9C-11D3-83AE-00A024BDBF2B")]
     [ComSourceInterfaces("ACTETHERLib._IActQJ71E71UDPEvents\0\0")]
-    [ClassInterface((short) 0)]
+    [ClassInterface(ClassInterfaceType.None)]
     public class ActQJ71E71UDPClass : IActQJ71E71UDP3, ActQJ71E71UDP, _IActQJ71E71UDPEvents_Event
     {
         [DispId(1)]

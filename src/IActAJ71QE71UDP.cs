@@ -13,7 +13,7 @@ namespace ACTETHERLib
     /// <remarks>
     /// Reference : AJ71QE71UDP Ethernet Cotrol User's manual. 
     /// </remarks>
-    [ComImport, TypeLibType((short)4160), Guid("AFEA551A-AE9C-11D3-83AE-00A024BDBF2B")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("AFEA551A-AE9C-11D3-83AE-00A024BDBF2B")]
     public interface IActAJ71QE71UDP
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace ACTETHERLib
     /// This interface extends the first one and repeats its members with the same DispIds. COM
     /// interop needs the full ordered member list redeclared, so keep the order as shown.
     /// </summary>
-    [ComImport, Guid("30219FB3-C73F-11D4-8743-00E0292A4FB4"), TypeLibType((short)4160)]
+    [ComImport, Guid("30219FB3-C73F-11D4-8743-00E0292A4FB4"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IActAJ71QE71UDP2 : IActAJ71QE71UDP
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]

@@ -8,7 +8,7 @@ namespace ACTETHERLib
     /// This adds 16-bit variants on top of IActAJ71QE71UDP2. Its member order must stay identical
     /// to the parent's for the vtable to line up.
     /// </summary>
-    [ComImport, Guid("38E1ED38-6EA3-11D5-9313-009099244EFD"), TypeLibType((short)4160)]
+    [ComImport, Guid("38E1ED38-6EA3-11D5-9313-009099244EFD"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IActAJ71QE71UDP3 : IActAJ71QE71UDP2
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]

@@ -9,7 +9,7 @@ namespace ACTETHERLib
     /// so a derived interface must redeclare every base member, in the same order, before any of
     /// its own.
     /// </summary>
-    [ComImport, Guid("0D05CE06-DF9D-497C-A533-04BEDF8694AB"), TypeLibType((short)0x1040)]
+    [ComImport, Guid("0D05CE06-DF9D-497C-A533-04BEDF8694AB"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IActQNUDECPUTCP3 : IActQNUDECPUTCP2
     {
         /// <summary>
@@ -66,7 +66,7 @@ namespace ACTETHERLib
         int GetCpuListOnEther([In] int lTimeOut, [In] int lCpuListSize, out int lplCpuList, out int lplCpuListCount);
     }
 
-    [ComImport, Guid("26391DDE-19D9-4A2F-81E6-A8CBC58786F5"), TypeLibType((short)0x1040)]
+    [ComImport, Guid("26391DDE-19D9-4A2F-81E6-A8CBC58786F5"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IActQNUDECPUUDP
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
@@ -119,7 +119,7 @@ namespace ACTETHERLib
         int GetCpuListOnEther([In] int lTimeOut, [In] int lCpuListSize, out int lplCpuList, out int lplCpuListCount);
     }
 
-    [ComImport, TypeLibType((short)0x1040), Guid("E0912219-C470-4187-BB91-1E609A40E78E")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("E0912219-C470-4187-BB91-1E609A40E78E")]
     public interface IActQNUDECPUUDP2 : IActQNUDECPUUDP
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]

@@ -8,12 +8,12 @@ namespace ACTETHERLib
     /// <summary>
     /// Wrapper for the COM class whose CLSID is in the Guid attribute. Because of ComImport, new
     /// asks COM to create the object, so the class must be registered on the machine or
-    /// construction throws a COMException. TypeLibType 2 is FCanCreate and ClassInterface 0 is
+    /// construction throws a COMException. TypeLibType is FCanCreate and ClassInterface is
     /// None, so no class interface is generated and callers reach the members through the
     /// implemented interfaces.
     /// </summary>
-    [TypeLibType(((short)(2)))]
-    [ClassInterface(((short)(0)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     [Guid("5A8B800E-2B24-4952-A88F-10282C0553FC")]
     [ComSourceInterfaces("ACTETHERLib._IActFXENETTCPEvents\0\0")]
     [ComImport()]
@@ -159,8 +159,8 @@ namespace ACTETHERLib
     /// ahead of SetCpuStatus 12, and the clock methods are 13 and 14. Keep each DispId as declared
     /// rather than aligning it with ActFXENETTCPClass.
     /// </summary>
-    [TypeLibType(((short)(2)))]
-    [ClassInterface(((short)(0)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     [Guid("9BD76009-EAD2-4477-83DD-DDD515B686DC")]
     [ComSourceInterfaces("ACTETHERLib._IActLCPUTCPEvents\0\0")]
     [ComImport()]
@@ -290,8 +290,8 @@ namespace ACTETHERLib
     /// decides the transport, so swapping one class for the other changes only the protocol, not
     /// the calls.
     /// </summary>
-    [TypeLibType(((short)(2)))]
-    [ClassInterface(((short)(0)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     [Guid("5446E847-061C-4C98-AF09-F226D4206B61")]
     [ComSourceInterfaces("ACTETHERLib._IActLCPUUDPEvents\0\0")]
     [ComImport()]

@@ -4,10 +4,10 @@ using System.Runtime.InteropServices;
 namespace ACTETHERLib
 {
   /// <summary>
-  /// Flag value 4160 marks the interface as dual and dispatchable, so calls can go through the
-  /// vtable or late-bound through the DispId values below.
+  /// FDual and FDispatchable mark the interface as dual and dispatchable, so calls can go through
+  /// the vtable or late-bound through the DispId values below.
   /// </summary>
-  [TypeLibType(4160)]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   [Guid("38E1ED35-6EA3-11D5-9313-009099244EFD")]
   [ComImport]
   public interface IActAJ71E71TCP3 : IActAJ71E71TCP2
@@ -207,7 +207,7 @@ namespace ACTETHERLib
   /// Base of IActAJ71E71TCP3: its members in the same order and with the same DispIds,
   /// less the 16-bit "2" variants that only IActAJ71E71TCP3 adds.
   /// </summary>
-  [TypeLibType(4160)]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   [Guid("30219FB4-C73F-11D4-8743-00E0292A4FB4")]
   [ComImport]
   public interface IActAJ71E71TCP2

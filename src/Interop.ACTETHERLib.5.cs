@@ -5,12 +5,12 @@ namespace ACTETHERLib
     
     
     /// <summary>
-    /// Dual COM interface: 4160 in TypeLibType is the dual (64) and dispatchable (4096) flags
+    /// Dual COM interface: TypeLibType sets the dual and dispatchable flags
     /// together, so the object can be called through the vtable or through IDispatch by DispId.
     /// </summary>
     [ComImport()]
     [Guid("38E1ED36-6EA3-11D5-9313-009099244EFD")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IActAJ71E71UDP3 : IActAJ71E71UDP2
     {
         
@@ -296,7 +296,7 @@ namespace ACTETHERLib
     /// </summary>
     [ComImport()]
     [Guid("AFEA5517-AE9C-11D3-83AE-00A024BDBF2B")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IActAJ71QE71TCP
     {
         
@@ -396,7 +396,7 @@ namespace ACTETHERLib
     
     [ComImport()]
     [Guid("30219FB2-C73F-11D4-8743-00E0292A4FB4")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IActAJ71QE71TCP2 : IActAJ71QE71TCP
     {
         
@@ -539,7 +539,7 @@ namespace ACTETHERLib
     
     [ComImport()]
     [Guid("38E1ED37-6EA3-11D5-9313-009099244EFD")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IActAJ71QE71TCP3 : IActAJ71QE71TCP2
     {
         

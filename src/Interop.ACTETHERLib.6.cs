@@ -6,13 +6,13 @@ namespace ACTETHERLib
     
     /// <summary>
     /// Contract for the vendor COM component. The GUID identifies the interface and must match the
-    /// registered type library exactly, or the cast from the COM object fails. TypeLibType 4160
-    /// combines TypeLibTypeFlags.FDispatchable (0x1000) and FDual (0x40), so the interface is dual:
+    /// registered type library exactly, or the cast from the COM object fails. TypeLibType
+    /// combines TypeLibTypeFlags.FDispatchable and FDual, so the interface is dual:
     /// callable through the vtable or by DispId.
     /// </summary>
     [ComImport()]
     [Guid("FB7F1389-EB2C-4154-8EA3-644893DD56F1")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IActCCIEFADPTCP
     {
         
@@ -121,7 +121,7 @@ namespace ACTETHERLib
     /// </summary>
     [ComImport()]
     [Guid("6D614CC5-B7CF-4A2B-9767-6376E97FDC96")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IActCCIEFADPTCP2 : IActCCIEFADPTCP
     {
         
@@ -233,7 +233,7 @@ namespace ACTETHERLib
     /// </summary>
     [ComImport()]
     [Guid("5ED8A84F-D0B1-4410-A26F-32196B9863A7")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IActCCIEFADPTCP3 : IActCCIEFADPTCP2
     {
         

@@ -3,11 +3,10 @@ using System.Runtime.InteropServices;
 
 namespace ACTETHERLib {
     /// <summary>
-    /// TypeLibTypeAttribute(4160) is the flag sum 4096 + 64, that is dispatchable (64) plus OLE
-    /// automation (4096). Calls therefore go through a COM vtable and only marshal types that
-    /// automation allows, such as BSTR, short and int.
+    /// TypeLibTypeAttribute marks the interface dual and dispatchable. Calls therefore go through a
+    /// COM vtable and only marshal types that automation allows, such as BSTR, short and int.
     /// </summary>
-    [GuidAttribute("7CD379F8-2362-43F8-A65F-DBB69156552A"), TypeLibTypeAttribute(4160), ComImportAttribute()]
+    [GuidAttribute("7CD379F8-2362-43F8-A65F-DBB69156552A"), TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImportAttribute()]
     public interface IActLCPUTCP {
         /// <summary>
         /// InternalCall marks a member that has no managed body; the runtime routes the call to the
@@ -131,12 +130,12 @@ namespace ACTETHERLib {
    }
    
     /// <summary>
-    /// TypeLibTypeAttribute(4160) applies here too, with the same meaning: dispatchable plus OLE
-    /// automation. The base methods are redeclared with new and their original DispIds, so the
+    /// The same TypeLibTypeAttribute applies here too, with the same meaning: dual and
+    /// dispatchable. The base methods are redeclared with new and their original DispIds, so the
     /// vtable slots start with the same 23 entries, in order, as IActLCPUTCP. A cast to the derived
     /// interface therefore still reaches the same native methods.
     /// </summary>
-    [GuidAttribute("C2F9AB1B-7525-4DA2-B537-19F5514FD19D"), TypeLibTypeAttribute(4160), ComImportAttribute()]
+    [GuidAttribute("C2F9AB1B-7525-4DA2-B537-19F5514FD19D"), TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImportAttribute()]
     public interface IActLCPUTCP2 : IActLCPUTCP {
         /// <summary>
         /// The DispIds must stay identical to those in IActLCPUTCP. Late-bound callers dispatch by
@@ -217,7 +216,7 @@ namespace ACTETHERLib {
     /// keeps the layout compatible with both base interfaces, so any change to one of the three
     /// declarations has to be made to all three.
     /// </summary>
-    [GuidAttribute("0FD70565-4AC4-4307-8713-97C17E752268"), TypeLibTypeAttribute(4160), ComImportAttribute()]
+    [GuidAttribute("0FD70565-4AC4-4307-8713-97C17E752268"), TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImportAttribute()]
     public interface IActLCPUTCP3 : IActLCPUTCP2 {
         [MethodImplAttribute(MethodImplOptions.InternalCall), DispIdAttribute(1)]
         new int Open();

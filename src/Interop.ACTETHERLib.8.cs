@@ -5,7 +5,7 @@ namespace ACTETHERLib
     /// <summary>IActLCPUUDP interface</summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("FF34F4C9-3E3C-47AB-ADC3-09AD0E62270B")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IActLCPUUDP
     {
         
@@ -127,7 +127,7 @@ namespace ACTETHERLib
 
     /// <summary>IActLCPUUDP2 interface</summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("06F1CC3F-047D-4629-9863-8C4C55CDC197")]
     public interface IActLCPUUDP2 : IActLCPUUDP
     {
@@ -251,7 +251,7 @@ namespace ACTETHERLib
     /// <summary>IActLCPUUDP3 interface</summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("F673D919-4EE7-43CB-AA2E-5D91AC8F3122")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IActLCPUUDP3 : IActLCPUUDP2
     {
         

@@ -10,7 +10,7 @@ namespace ACTETHERLib
     /// </summary>
     [Guid("38E1ED39-6EA3-11D5-9313-009099244EFD")]
     [ComImport()]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IActQJ71E71TCP3 : IActQJ71E71TCP2
     {
         /// <summary>
@@ -118,7 +118,7 @@ namespace ACTETHERLib
     /// </summary>
     [Guid("30219FB0-C73F-11D4-8743-00E0292A4FB4")]
     [ComImport()]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IActQJ71E71TCP2
     {
         [DispId(1)]
@@ -174,12 +174,12 @@ namespace ACTETHERLib
     }
     
     /// <summary>
-    /// TypeLibType 4160 is 0x1040, which is FDISPATCHABLE plus FDUAL. The interface can therefore
+    /// TypeLibType is FDispatchable plus FDual. The interface can therefore
     /// be called through its vtable and through IDispatch with the DispIds.
     /// </summary>
     [Guid("AFEA5514-AE9C-11D3-83AE-00A024BDBF2B")]
     [ComImport()]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IActQJ71E71UDP
     {
         [DispId(1)]
@@ -234,7 +234,7 @@ namespace ACTETHERLib
     /// </summary>
     [Guid("30219FB1-C73F-11D4-8743-00E0292A4FB4")]
     [ComImport()]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IActQJ71E71UDP2 : IActQJ71E71UDP
     {
         [DispId(1)]

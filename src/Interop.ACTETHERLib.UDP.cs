@@ -8,7 +8,7 @@ namespace ACTETHERLib
   /// 21 and 22 for the interfaces derived from it. Both the order and the DispId values must stay
   /// as they are for existing callers to bind.
   /// </summary>
-  [TypeLibType(4160)]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   [Guid("AFEA5520-AE9C-11D3-83AE-00A024BDBF2B")]
   [ComImport]
   public interface IActAJ71E71UDP
@@ -139,7 +139,7 @@ namespace ACTETHERLib
   /// This interface extends IActAJ71E71UDP. Every base member is declared again first, in the base
   /// order, so the new members land after the inherited vtable slots.
   /// </summary>
-  [TypeLibType(4160)]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   [Guid("30219FB5-C73F-11D4-8743-00E0292A4FB4")]
   [ComImport]
   public interface IActAJ71E71UDP2 : IActAJ71E71UDP

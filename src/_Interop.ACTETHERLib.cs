@@ -14,7 +14,7 @@ namespace ACTETHERLib
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("7D1047F5-A113-416E-930A-D34AD66E0895")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IActCCIEFADPUDP
     {
                 [System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -116,7 +116,7 @@ namespace ACTETHERLib
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("9D2C8E7B-E180-410F-A8A5-64F88A1A4BB0")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IActCCIEFADPUDP2 : IActCCIEFADPUDP
     {
                 [System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -218,7 +218,7 @@ namespace ACTETHERLib
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("BB371E90-7D01-43B3-AD53-3A4A6C21EC63")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IActCCIEFADPUDP3 : IActCCIEFADPUDP2
     {
                 [System.Runtime.InteropServices.DispIdAttribute(1)]
