@@ -65,7 +65,7 @@ namespace ACTETHERLib
             // such connection point, the call throws and m_ConnectionPoint stays null, so the next
             // add tries again.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref IID_IActAJ71E71UDPEvents, out tmp);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+            this.m_ConnectionPoint = tmp;
             // A fresh list each time Init runs, paired with the fresh connection point.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
@@ -246,7 +246,7 @@ namespace ACTETHERLib
             Guid IID_IActQNUDECPUUDPEvents = new Guid(new byte[16]{
 0x28,0x32,0x92,0x1c,0xfb,0xda,0xba,0x45,0x8a,0xc2,0x2d,0x72,0x8c,0xf2,0xea,0x07});
             this.m_ConnectionPointContainer.FindConnectionPoint(ref IID_IActQNUDECPUUDPEvents, out tmp);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+            this.m_ConnectionPoint = tmp;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         public event _IActQNUDECPUUDPEvents_OnDeviceStatusEventHandler OnDeviceStatus
@@ -393,7 +393,7 @@ namespace ACTETHERLib
             Guid IID_IActQNUDECPUTCPEvents = new Guid(new byte[16]{
 0xdf,0xd1,0x28,0x5a,0x6c,0x6a,0x86,0x4d,0x99,0x4a,0x74,0x53,0x01,0x21,0x1e,0x12});
             this.m_ConnectionPointContainer.FindConnectionPoint(ref IID_IActQNUDECPUTCPEvents, out tmp);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+            this.m_ConnectionPoint = tmp;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         public event _IActQNUDECPUTCPEvents_OnDeviceStatusEventHandler OnDeviceStatus
@@ -544,7 +544,7 @@ namespace ACTETHERLib
             Guid IID_IActMLAJ71QE71UDPEvents = new Guid(new byte[16]{
 0xfb,0x10,0x02,0x00,0x24,0xaa,0xd4,0x11,0x91,0x0f,0x00,0x90,0x99,0x24,0x4e,0xfd});
             this.m_ConnectionPointContainer.FindConnectionPoint(ref IID_IActMLAJ71QE71UDPEvents, out tmp);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+            this.m_ConnectionPoint = tmp;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         public event _IActMLAJ71QE71UDPEvents_OnDeviceStatusEventHandler OnDeviceStatus
@@ -695,7 +695,7 @@ namespace ACTETHERLib
             Guid IID_IActMLCCIEFADPUDPEvents = new Guid(new byte[16]{
 0xa2,0x03,0x49,0x52,0xd2,0x88,0x83,0x40,0xb8,0x2e,0xe4,0x9e,0xb2,0x0b,0xfc,0x6d});
             this.m_ConnectionPointContainer.FindConnectionPoint(ref IID_IActMLCCIEFADPUDPEvents, out tmp);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+            this.m_ConnectionPoint = tmp;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         public event _IActMLCCIEFADPUDPEvents_OnDeviceStatusEventHandler OnDeviceStatus
@@ -846,7 +846,7 @@ namespace ACTETHERLib
             Guid IID_IActMLFXENETTCPEvents = new Guid(new byte[16]{
 0x1b,0x88,0x8d,0xff,0x2b,0x63,0x81,0x4d,0x82,0x23,0x56,0xda,0x77,0x60,0xa4,0x2f});
             this.m_ConnectionPointContainer.FindConnectionPoint(ref IID_IActMLFXENETTCPEvents, out tmp);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+            this.m_ConnectionPoint = tmp;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         public event _IActMLFXENETTCPEvents_OnDeviceStatusEventHandler OnDeviceStatus
@@ -997,7 +997,7 @@ namespace ACTETHERLib
             Guid IID_IActMLQJ71E71UDPEvents = new Guid(new byte[16]{
 0xff,0x10,0x02,0x00,0x24,0xaa,0xd4,0x11,0x91,0x0f,0x00,0x90,0x99,0x24,0x4e,0xfd});
             this.m_ConnectionPointContainer.FindConnectionPoint(ref IID_IActMLQJ71E71UDPEvents, out tmp);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+            this.m_ConnectionPoint = tmp;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         public event _IActMLQJ71E71UDPEvents_OnDeviceStatusEventHandler OnDeviceStatus

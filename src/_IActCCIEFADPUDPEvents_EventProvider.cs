@@ -16,7 +16,7 @@ namespace ACTETHERLib
             IConnectionPoint pp = null;
             Guid g = new Guid(new byte[] { 0x7c, 0x6b, 0xae, 0xf4, 0x63, 0xc7, 0x5f, 0x4a, 0x8f, 0xe4, 0xa4, 120, 0xe4, 0x7d, 0x75, 2 });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pp);
-            this.m_ConnectionPoint = (IConnectionPoint) pp;
+            this.m_ConnectionPoint = pp;
             this.m_aEventSinkHelpers = new ArrayList();
         }
         

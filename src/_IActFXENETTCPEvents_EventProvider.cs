@@ -17,7 +17,7 @@ namespace ACTETHERLib
         private void Init()
         {
             IConnectionPoint pConnectionPoint = null;
-            Guid tmp_guid = (new Guid(new byte[] { 3, 97, 61, 29, 118, 149, 77, 70, 164, 32, 200, 213, 142, 129, 89, 221 }));
+            Guid tmp_guid = new Guid(new byte[] { 3, 97, 61, 29, 118, 149, 77, 70, 164, 32, 200, 213, 142, 129, 89, 221 });
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out pConnectionPoint);
             m_ConnectionPoint = pConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();

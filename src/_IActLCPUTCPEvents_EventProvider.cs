@@ -17,7 +17,7 @@ namespace ACTETHERLib
         private void Init()
         {
             IConnectionPoint pConnectionPoint = null;
-            Guid tmp_guid = (new Guid(new byte[] { 27 , 78 , 239 , 66 , 113 , 178 , 210 , 73 , 160 , 89 , 86 , 11 , 18 , 28 , 169 , 54  }));
+            Guid tmp_guid = new Guid(new byte[] { 27 , 78 , 239 , 66 , 113 , 178 , 210 , 73 , 160 , 89 , 86 , 11 , 18 , 28 , 169 , 54  });
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out pConnectionPoint);
             m_ConnectionPoint = pConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -16,7 +16,7 @@ namespace ACTETHERLib
             IConnectionPoint pp = null;
             Guid g = new Guid(new byte[] { 0x91, 8, 0x24, 0xa5, 0x69, 0xf2, 9, 0x4b, 140, 0x9e, 0xfd, 0xdb, 0xeb, 0x5d, 15, 0xc9 });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pp);
-            this.m_ConnectionPoint = (IConnectionPoint) pp;
+            this.m_ConnectionPoint = pp;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 

@@ -16,7 +16,7 @@ namespace ACTETHERLib
             IConnectionPoint pp = null;
             Guid g = new Guid(new byte[] { 0x55, 0x5c, 0x67, 0x87, 0x37, 0x30, 0x3f, 0x49, 0x87, 0x4b, 0xb6, 200, 0xe5, 220, 0x99, 0x21 });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pp);
-            this.m_ConnectionPoint = (IConnectionPoint) pp;
+            this.m_ConnectionPoint = pp;
             this.m_aEventSinkHelpers = new ArrayList();
         }
         

@@ -16,7 +16,7 @@ namespace ACTETHERLib
             IConnectionPoint pp = null;
             Guid g = new Guid(new byte[] { 0x2e, 0x20, 4, 0xa7, 0xd7, 0x68, 0xd9, 0x42, 0xa8, 0x5a, 0x83, 0x2c, 0x6b, 0x68, 0xe4, 0xbe });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pp);
-            this.m_ConnectionPoint = (IConnectionPoint) pp;
+            this.m_ConnectionPoint = pp;
             this.m_aEventSinkHelpers = new ArrayList();
         }
         

@@ -16,7 +16,7 @@ namespace ACTETHERLib
             IConnectionPoint pp = null;
             Guid g = new Guid(new byte[] { 0xfd, 0x10, 2, 0, 0x24, 170, 0xd4, 0x11, 0x91, 15, 0, 0x90, 0x99, 0x24, 0x4e, 0xfd });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pp);
-            this.m_ConnectionPoint = (IConnectionPoint) pp;
+            this.m_ConnectionPoint = pp;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 

@@ -16,7 +16,7 @@ namespace ACTETHERLib
             IConnectionPoint pp = null;
             Guid g = new Guid(new byte[] { 0x13, 0x55, 0xea, 0xaf, 0x9c, 0xae, 0xd3, 0x11, 0x83, 0xae, 0, 160, 0x24, 0xbd, 0xbf, 0x2b });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pp);
-            this.m_ConnectionPoint = (IConnectionPoint) pp;
+            this.m_ConnectionPoint = pp;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 

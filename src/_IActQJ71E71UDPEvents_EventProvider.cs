@@ -17,7 +17,7 @@ namespace ACTETHERLib
         private void Init()
         {
             IConnectionPoint pConnectionPoint = null;
-            Guid tmp_guid = (new Guid(new byte[] { 22, 85, 234, 175, 156, 174, 211, 17, 131, 174, 0, 160, 36 , 189, 191, 43  }));
+            Guid tmp_guid = new Guid(new byte[] { 22, 85, 234, 175, 156, 174, 211, 17, 131, 174, 0, 160, 36 , 189, 191, 43  });
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out pConnectionPoint);
             m_ConnectionPoint = pConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
