@@ -10,10 +10,10 @@ namespace ACTETHERLib
     public interface _IActFXENETTCPEvents
     {
         [DispId(1)]
-        void OnDeviceStatus([In, MarshalAs(UnmanagedType.BStr)] string _data11, [In] int _retCode, [In] int _stopMsg);
+        void OnDeviceStatus([In, MarshalAs(UnmanagedType.BStr)] string ActHostAddress, [In] int Status, [In] int LinkStatus);
     }
 
-    public delegate void _IActFXENETTCPEvents_OnDeviceStatusEventHandler(string _data11, int _retCode, int _stopMsg);
+    public delegate void _IActFXENETTCPEvents_OnDeviceStatusEventHandler(string ActHostAddress, int Status, int LinkStatus);
 
     /// <summary>
     /// The .NET event of the source interface above. The runtime creates the provider named

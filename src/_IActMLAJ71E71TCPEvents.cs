@@ -10,10 +10,10 @@ namespace ACTETHERLib
     public interface _IActMLAJ71E71TCPEvents
     {
         [DispId(1)]
-        void OnDeviceStatus([In, MarshalAs(UnmanagedType.Struct)] object obj1, [In, MarshalAs(UnmanagedType.Struct)] object obj2, [In, MarshalAs(UnmanagedType.Struct)] object obj3);
+        void OnDeviceStatus([In, MarshalAs(UnmanagedType.Struct)] object ActHostAddress, [In, MarshalAs(UnmanagedType.Struct)] object Status, [In, MarshalAs(UnmanagedType.Struct)] object LinkStatus);
     }
 
-    public delegate void _IActMLAJ71E71TCPEvents_OnDeviceStatusEventHandler(object obj1, object obj2, object obj3);
+    public delegate void _IActMLAJ71E71TCPEvents_OnDeviceStatusEventHandler(object ActHostAddress, object Status, object LinkStatus);
 
     /// <summary>
     /// The .NET event of the source interface above. The runtime creates the provider named

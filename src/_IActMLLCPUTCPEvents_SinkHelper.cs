@@ -11,13 +11,13 @@ namespace ACTETHERLib
     {
         public _IActMLLCPUTCPEvents_OnDeviceStatusEventHandler m_OnDeviceStatusDelegate;
         public int m_dwCookie;
-        public void OnDeviceStatus(object obj1, object obj2, object obj3)
+        public void OnDeviceStatus(object ActHostAddress, object Status, object LinkStatus)
         {
             // Null from construction until the provider sets it after Advise; an event arriving in
             // that gap is dropped.
             if (m_OnDeviceStatusDelegate != null)
             {
-                m_OnDeviceStatusDelegate(obj1, obj2, obj3);
+                m_OnDeviceStatusDelegate(ActHostAddress, Status, LinkStatus);
             }
         }
         internal _IActMLLCPUTCPEvents_SinkHelper()

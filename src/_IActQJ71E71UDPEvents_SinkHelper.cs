@@ -12,11 +12,11 @@ namespace ACTETHERLib
     {
         public _IActQJ71E71UDPEvents_OnDeviceStatusEventHandler m_OnDeviceStatusDelegate = null;
         public int m_dwCookie = 0;
-        public void OnDeviceStatus(string _data11, int _retCode, int _stopMsg)
+        public void OnDeviceStatus(string ActHostAddress, int Status, int LinkStatus)
         {
             // Until the delegate is set, notifications are dropped.
             if (m_OnDeviceStatusDelegate != null)
-                m_OnDeviceStatusDelegate(_data11, _retCode, _stopMsg);
+                m_OnDeviceStatusDelegate(ActHostAddress, Status, LinkStatus);
         }
         internal _IActQJ71E71UDPEvents_SinkHelper()
         {
